@@ -1,0 +1,19 @@
+using System.Collections;
+
+namespace CartellinoBiz
+{
+    /// <summary>
+    /// Company lookup for the library.
+    /// </summary>
+    public class cAziende
+    {
+        /// <summary>
+        /// Always returns a new, empty table.
+        /// </summary>
+        public static Hashtable getAziende()
+        {
+            Hashtable ret = new Hashtable();
+            return ret;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace SELLEZO.Classi
+{
+    using System.Collections.Generic;
+
+    public class cSoggetti : List<cSoggetto>
+    {
+        public cSoggetti() { }
+    }
+}

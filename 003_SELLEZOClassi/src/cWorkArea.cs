@@ -1,0 +1,9 @@
+namespace SELLEZO.Classi
+{
+    /// <summary>
+    /// Declares no members, so instances carry no state of their own.
+    /// </summary>
+    public class cWorkArea
+    {
+    }
+}
