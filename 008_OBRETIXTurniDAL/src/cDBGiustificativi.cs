@@ -3,8 +3,6 @@ using OBRETIX.Turni.DAL.ACCESS;
 using OBRETIX.Turni.Biz;
 using OBRETIX.Turni.Biz.turni;
 using SELLEZO.Classi.Orario;
-using OBRETIX.Turni.Biz.Anagrafiche;
-using OBRETIX.Turni.Biz.GenericAccess;
 using System.Data.OleDb;
 
 namespace OBRETIX.Turni.DAL

@@ -5,8 +5,6 @@ using OBRETIX.Turni.DAL.ACCESS;
 using OBRETIX.Turni.Biz.turni;
 using SELLEZO.Classi.Orario;
 using OBRETIX.Turni.Biz;
-using SELLEZO.Classi.Ordinamenti;
-using OBRETIX.Turni.Biz.GenericAccess;
 
 namespace OBRETIX.Turni.DAL
 {
