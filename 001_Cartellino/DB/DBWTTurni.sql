@@ -1,0 +1,4 @@
+-- DBWTTurni.mdb vuoto: lo stand-in OleDb (stubs/OleDb) crea il database da questo script quando manca.
+-- Tipi: GUID -> Guid, DATETIME -> DateTime, BIT -> bool, INTEGER -> Int32.
+CREATE TABLE Turni (Id GUID NOT NULL PRIMARY KEY, Sigla VARCHAR(10), Descrizione VARCHAR(75), EntrateAnticipo INTEGER, EntrateRitardo INTEGER, UsciteAnticipo INTEGER, UsciteRitardo INTEGER, PausaPranzo INTEGER, EntrateArrotondamentoMinuti INTEGER, EntrateArrotondamento VARCHAR(1), UsciteArrotondamentoMinuti INTEGER, UsciteArrotondamento VARCHAR(1), Straordinario VARCHAR(1), StraordinarioMinimo INTEGER, StraordinarioMassimo INTEGER, Archiviato BIT NOT NULL DEFAULT 0);
+CREATE TABLE TurniFasce (IdTurno GUID NOT NULL, Sigla VARCHAR(15) NOT NULL, Giorno INTEGER NOT NULL, Dalle DATETIME NOT NULL, Alle DATETIME NOT NULL);
