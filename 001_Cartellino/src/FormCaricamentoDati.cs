@@ -139,11 +139,11 @@ namespace Cartellino
                         // insufficient. For example, 4h45 is exceeding, 3h10 is insufficient, and
                         // 4h00 keeps its status. Both bounds are exclusive, so exactly 4h30 or
                         // 3h30 is not flagged.
-                        if( f.Durata.CompareTo( new TimeSpan( 4, 30, 00 ) ) > 0 )
+                        if( f.DurataRilevazioni.CompareTo( new TimeSpan( 4, 30, 00 ) ) > 0 )
                         {
                             f.Status = cFascia.FasciaStatus.ManualeDurataEccedenteLimite;
                         }
-                        if( f.Durata.CompareTo( new TimeSpan( 3, 30, 00 ) ) < 0 )
+                        if( f.DurataRilevazioni.CompareTo( new TimeSpan( 3, 30, 00 ) ) < 0 )
                         {
                             f.Status = cFascia.FasciaStatus.ManualeTempoInsufficiente;
                         }

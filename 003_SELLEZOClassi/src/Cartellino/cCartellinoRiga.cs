@@ -11,7 +11,15 @@ namespace SELLEZO.Classi.Cartellino
             SottoOre,
             OKAssenza,
             KOAssenza,
-            KO
+            KO,
+            /// <summary>
+            /// Giornata con ore di straordinario
+            /// </summary>
+            Straordinario,
+            /// <summary>
+            /// Giornata con ore ordinarie inferiori alle previste
+            /// </summary>
+            NonLavorato
         }
 
         private DateTime _data;

@@ -72,6 +72,18 @@ namespace SELLEZO.Classi.Dati
             /// </summary>
             Stretta = 2,
             /// <summary>
+            /// Manca la rilevazione di fine: la fascia va completata a mano
+            /// </summary>
+            ManualeRilevazioneFineMancante = 3,
+            /// <summary>
+            /// Durata oltre le 4h30: la fascia va verificata a mano
+            /// </summary>
+            ManualeDurataEccedenteLimite = 4,
+            /// <summary>
+            /// Durata sotto le 3h30: la fascia va verificata a mano
+            /// </summary>
+            ManualeTempoInsufficiente = 5,
+            /// <summary>
             /// anomalia nella sequenza
             /// </summary>
             KO = 125

@@ -43,6 +43,7 @@ namespace SELLEZO.Classi.Dati
                     fascia.Inizio = ril;
                 }
             }
+            if (fascia.Inizio != null) fasce.Add(fascia);
             return fasce;
         }
 
@@ -60,7 +61,7 @@ namespace SELLEZO.Classi.Dati
 
             foreach (string s in sTemp)
             {
-                newPath = path + @"\OK" + s.Substring(s.LastIndexOf('\\'));
+                newPath = path + @"\OK\" + Path.GetFileName(s);
                 if (File.Exists(newPath))
                 {
                     File.Delete(newPath);
