@@ -10,10 +10,14 @@ using Xunit;
 namespace Cartellino.Tests
 {
     /// <summary>
-    /// "Carica dati" di FormCaricamentoDati sui file dei rilevatori in Program.EmailDataPath.
+    /// "Carica dati" di FormCaricamentoDati sui file dei rilevatori in EmailDataPath.
     /// </summary>
     public class CaricaTests : DbFresco
     {
+        // Program è interno all'assembly: se ne legge la cartella dei file dei rilevatori
+        static readonly string EmailDataPath = (string)typeof(FormCaricamentoDati).Assembly
+            .GetType("Cartellino.Program").GetProperty("EmailDataPath").GetValue(null);
+
         internal static void Clic(Form f, string gestore)
         {
             f.GetType().GetMethod(gestore, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
@@ -42,9 +46,9 @@ namespace Cartellino.Tests
             Badge(rossi, "B1", new DateTime(2024, 1, 1), new DateTime(2024, 3, 1));
             Badge(bianchi, "B1", new DateTime(2024, 3, 4), null);
 
-            if (Directory.Exists(Program.EmailDataPath)) Directory.Delete(Program.EmailDataPath, true);
-            Directory.CreateDirectory(Program.EmailDataPath);
-            File.WriteAllLines(Path.Combine(Program.EmailDataPath, "lettore1.txt"), new[] {
+            if (Directory.Exists(EmailDataPath)) Directory.Delete(EmailDataPath, true);
+            Directory.CreateDirectory(EmailDataPath);
+            File.WriteAllLines(Path.Combine(EmailDataPath, "lettore1.txt"), new[] {
                 "* rilevatore 1",
                 "90\t01/03/2024\t08:00\tB1\t0",
                 "90\t01/03/2024\t12:00\tB1\t0",   // 4h00: nessun segnale
@@ -69,8 +73,8 @@ namespace Cartellino.Tests
             Assert.Equal(DBNull.Value, fasce.Rows[3][3]);
 
             // la cartella è vuotata: i file passano in OK
-            Assert.Empty(Directory.GetFiles(Program.EmailDataPath));
-            Assert.True(File.Exists(Path.Combine(Path.Combine(Program.EmailDataPath, "OK"), "lettore1.txt")));
+            Assert.Empty(Directory.GetFiles(EmailDataPath));
+            Assert.True(File.Exists(Path.Combine(Path.Combine(EmailDataPath, "OK"), "lettore1.txt")));
 
             // un cartellino di marzo per soggetto, con una riga per giorno
             foreach (cSoggetto s in new[] { rossi, bianchi })
