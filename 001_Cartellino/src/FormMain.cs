@@ -210,7 +210,7 @@ namespace Cartellino
 
         private void emailAccountToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Cartellino.DataIn.Email.FormEmailConfig oFormEmailConfig = new Cartellino.DataIn.Email.FormEmailConfig();
+            Cartellino.XtraFormConfig oFormEmailConfig = new Cartellino.XtraFormConfig();
             oFormEmailConfig.ShowDialog(this);
         }
 

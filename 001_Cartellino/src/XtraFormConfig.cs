@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraLayout;
 using ZenvaLix;
 using DevExpress.XtraTab;
-using ProiezioneUC.CartellinoBiz.db.entity;
-using POP3Mime;
 using ZenvaLix.db;
 
 namespace Cartellino {
