@@ -169,7 +169,7 @@ namespace ZenvaLix.db
             DbCommand dbCmdCompany = db.GetSqlStringCommand("UPDATE Companies SET CompanyName = ? WHERE CompaniesId = ?;");
             // The parameters below are positional. Their order must follow the SET list, with
             // CompanyId last.
-            DbCommand dbCmd = db.GetSqlStringCommand("UPDATE baseConfiguration SET CompanyAddress = [?], CompanyAddress2 = [?], CompanyAddress3 = [?], CompanyVAT = [?], CompanyFiscalCode = [?], POP3Server = [?], POP3Utente = [?], POP3Password = [?], POP3Porta = [?], PRGPassword = [?], PRGNeedPassword = ? WHERE CompanyId = ?;");
+            DbCommand dbCmd = db.GetSqlStringCommand("UPDATE baseConfiguration SET CompanyAddress = ?, CompanyAddress2 = ?, CompanyAddress3 = ?, CompanyVAT = ?, CompanyFiscalCode = ?, POP3Server = ?, POP3Utente = ?, POP3Password = ?, POP3Porta = ?, PRGPassword = ?, PRGNeedPassword = ? WHERE CompanyId = ?;");
             
             db.AddInParameter(dbCmdCompany, "CompanyName", DbType.String, c.CompanyName);
             db.AddInParameter(dbCmdCompany, "CompaniesId", DbType.Guid, c.Id);
