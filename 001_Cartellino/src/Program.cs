@@ -20,5 +20,13 @@ namespace Cartellino
         {
             get { return Application.StartupPath + "\\EmailData"; }
         }
+
+        /// <summary>
+        /// The connection string for EnterpriseLibrary's GenericDatabase (cLoadData): the same database as DBConnection.
+        /// </summary>
+        public static string OleDbConnection
+        {
+            get { return DBConnection; }
+        }
     }
 }
