@@ -38,7 +38,7 @@ namespace OBRETIX.Turni.DAL
                 // them in that order, not column order.
                 turno.Entrate = new cArrotondamento(cAccessConnessione.getStringFieldOrParameter(tab.Rows[0][9]), cAccessConnessione.getIntFieldOrParameter(tab.Rows[0][8]));
                 turno.Uscite = new cArrotondamento(cAccessConnessione.getStringFieldOrParameter(tab.Rows[0][11]), cAccessConnessione.getIntFieldOrParameter(tab.Rows[0][10]));
-                turno.Straordinario = new cStraordinario(cAccessConnessione.getStringFieldOrParameter(tab.Rows[0][12]), cAccessConnessione.getIntFieldOrParameter(tab.Rows[0][13]), cAccessConnessione.getIntFieldOrParameter(tab.Rows[0][14]));
+                turno.Straordinario = new cStraordinario(cAccessConnessione.getStringFieldOrParameter(tab.Rows[0][12]), cAccessConnessione.getIntFieldOrParameter(tab.Rows[0][14]), cAccessConnessione.getIntFieldOrParameter(tab.Rows[0][13]));
                 turno.Archiviato = cAccessConnessione.getBoolFieldOrParameter(tab.Rows[0][15]);
 
                 // Loads the day bands once and then splits them by weekday.
