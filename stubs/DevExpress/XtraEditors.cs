@@ -349,9 +349,18 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    /// <summary>A list box; bound to a list it keeps the current item selected when DisplayMember
+    /// or ValueMember are set after DataSource (Mono's ListBox clears the selection).</summary>
     public class ListBoxControl : ListBox, ISupportInitialize
     {
         public IStyleController StyleController { get; set; }
+        protected override void OnDisplayMemberChanged(EventArgs e) { base.OnDisplayMemberChanged(e); KeepPosition(); }
+        protected override void OnValueMemberChanged(EventArgs e) { base.OnValueMemberChanged(e); KeepPosition(); }
+        void KeepPosition()
+        {
+            if (DataManager != null && SelectedIndex == -1 && DataManager.Position >= 0 && DataManager.Position < Items.Count)
+                SelectedIndex = DataManager.Position;
+        }
         /// <summary>The display text of the selected item.</summary>
         public override string Text
         {

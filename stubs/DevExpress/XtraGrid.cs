@@ -272,7 +272,8 @@ namespace DevExpress.XtraGrid
         internal void LayoutChanged()
         {
             if (initCount > 0) return;
-            if (!built) Bind(); else ApplyLayout();
+            // a BindingSource still in its own BeginInit gives its item properties only later
+            if (!built) Bind(); else { BindColumns(); ApplyLayout(); }
         }
 
         void Bind()
