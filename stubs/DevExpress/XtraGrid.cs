@@ -290,7 +290,9 @@ namespace DevExpress.XtraGrid
             Grid.Columns.Clear();
             ColumnView view = View;
             if (view == null) return;
-            foreach (GridColumn c in view.Columns)
+            // added in display order: Mono's DataGridView does not reorder reliably through DisplayIndex
+            List<GridColumn> shown = view.DisplayColumns();
+            foreach (GridColumn c in shown.Concat(view.Columns.Where(x => !shown.Contains(x))))
             {
                 var dc = new DxColumn(c)
                 {
