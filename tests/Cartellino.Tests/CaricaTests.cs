@@ -84,6 +84,7 @@ namespace Cartellino.Tests
                 Assert.Equal(202403, cartellini[0].AnnoMese);
                 Assert.Equal(31, cDBCartellino.getRigheCartellino(cartellini[0].Id).Count);
             }
+            Directory.Delete(EmailDataPath, true);
         }
     }
 }
