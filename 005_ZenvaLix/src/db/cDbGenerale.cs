@@ -21,26 +21,26 @@ namespace ZenvaLix.db
         }
         public static GenericDatabase GetDatabase()
         {
-            return new GenericDatabase(cDbGenerale.getDbConnectionString(), System.Data.Common.DbProviderFactories.GetFactory("System.Data.OleDb"));
+            return new GenericDatabase(cDbGenerale.getDbConnectionString(), OleDbFactory.Instance);
         }
         /// <summary>
         /// The caller must close the returned reader to release its connection.
         /// </summary>
         public static IDataReader getDataReader(string sSql)
         {
-            GenericDatabase db = new GenericDatabase(cDbGenerale.getDbConnectionString(), System.Data.Common.DbProviderFactories.GetFactory("System.Data.OleDb"));
+            GenericDatabase db = new GenericDatabase(cDbGenerale.getDbConnectionString(), OleDbFactory.Instance);
             return db.ExecuteReader(System.Data.CommandType.Text, sSql);
 
         }
         public static void executeNonQueryCommand(OleDbCommand oCmd)
         {
-            GenericDatabase db = new GenericDatabase(cDbGenerale.getDbConnectionString(), System.Data.Common.DbProviderFactories.GetFactory("System.Data.OleDb"));
+            GenericDatabase db = new GenericDatabase(cDbGenerale.getDbConnectionString(), OleDbFactory.Instance);
             db.ExecuteNonQuery(oCmd);
         }
 
         internal static IDataReader getDataReader(OleDbCommand oleCmd)
         {
-            GenericDatabase db = new GenericDatabase(cDbGenerale.getDbConnectionString(), System.Data.Common.DbProviderFactories.GetFactory("System.Data.OleDb"));
+            GenericDatabase db = new GenericDatabase(cDbGenerale.getDbConnectionString(), OleDbFactory.Instance);
             return db.ExecuteReader(oleCmd);
         }
         public static DataSet GEtDataset(string sql)
@@ -50,7 +50,7 @@ namespace ZenvaLix.db
         }
         public static DataSet GEtDataset(OleDbCommand cmd)
         {
-            GenericDatabase db = new GenericDatabase(cDbGenerale.getDbConnectionString(), System.Data.Common.DbProviderFactories.GetFactory("System.Data.OleDb"));
+            GenericDatabase db = new GenericDatabase(cDbGenerale.getDbConnectionString(), OleDbFactory.Instance);
             return db.ExecuteDataSet(cmd);
         }
         /// <summary>

@@ -43,7 +43,7 @@ namespace ZenvaLix.db
             cmd.Parameters.Add("@BadgeId", OleDbType.VarChar, 5);
             cmd.Parameters.Add("@WorkAreaId", OleDbType.VarChar, 5);
             cmd.Parameters.Add("@TStamp", OleDbType.DBTimeStamp, 16);
-            GenericDatabase db = new GenericDatabase(cDbGenerale.getDbConnectionString(), System.Data.Common.DbProviderFactories.GetFactory("System.Data.OleDb"));
+            GenericDatabase db = new GenericDatabase(cDbGenerale.getDbConnectionString(), OleDbFactory.Instance);
             cmd.Connection = (OleDbConnection)db.CreateConnection();
             cmd.Connection.Open();
             cmd.Prepare();
