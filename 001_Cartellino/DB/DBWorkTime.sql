@@ -10,3 +10,6 @@ CREATE TABLE Fasce (IdSoggetto GUID NOT NULL, AnnoMese INTEGER NOT NULL, IdBadge
 CREATE TABLE GiustificativoAssenza (Id VARCHAR(5) NOT NULL PRIMARY KEY, Descrizione VARCHAR(50) NOT NULL, Storico BIT NOT NULL DEFAULT 0);
 -- issue 3: durata calcolata delle fasce (FormCalcolaCartellino la scrive con UPDATE FASCE)
 ALTER TABLE Fasce ADD COLUMN Durata DECIMAL(18,5);
+-- issue 6: ZenvaLix settings (005 cDbCompany, cDbGenerale.DBFilePath = DB\DBWorkTime.mdb): the licensed company and its configuration.
+CREATE TABLE Companies (CompaniesId GUID NOT NULL PRIMARY KEY, CompanyName VARCHAR(255) NOT NULL, IsLicensed BIT NOT NULL DEFAULT 0);
+CREATE TABLE baseConfiguration (CompanyId GUID NOT NULL PRIMARY KEY, CompanyAddress VARCHAR(255), CompanyAddress2 VARCHAR(255), CompanyAddress3 VARCHAR(255), CompanyVAT VARCHAR(255), CompanyFiscalCode VARCHAR(255), POP3Server VARCHAR(255), POP3Utente VARCHAR(255), POP3Password VARCHAR(255), POP3Porta INTEGER, PRGNeedPassword BIT NOT NULL DEFAULT 0, PRGPassword VARCHAR(255));

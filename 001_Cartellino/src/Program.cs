@@ -14,6 +14,14 @@ namespace Cartellino
         }
 
         /// <summary>
+        /// Stringa di connessione per il GenericDatabase di EnterpriseLibrary (cLoadData): lo stesso database
+        /// </summary>
+        public static string OleDbConnection
+        {
+            get { return DBConnection; }
+        }
+
+        /// <summary>
         /// Cartella accanto all'eseguibile in cui arrivano i file dei rilevatori
         /// </summary>
         public static string EmailDataPath
