@@ -149,7 +149,20 @@ namespace DevExpress.XtraGrid
         public object DataSource
         {
             get { return dataSource; }
-            set { dataSource = value; Bind(); }
+            set
+            {
+                var bs = dataSource as BindingSource;
+                if (bs != null) bs.ListChanged -= SourceListChanged;
+                dataSource = value;
+                bs = value as BindingSource;
+                if (bs != null) { bs.ListChanged += SourceListChanged; ListOfItemType(bs); }
+                Bind();
+            }
+        }
+
+        void SourceListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.Reset) ListOfItemType(sender);
         }
 
         public BaseView MainView
@@ -283,6 +296,23 @@ namespace DevExpress.XtraGrid
             BindColumns();
             if (!ReferenceEquals(Grid.DataSource, dataSource)) Grid.DataSource = dataSource;
             ApplyLayout();
+        }
+
+        static readonly bool OnMono = Type.GetType("Mono.Runtime") != null;
+
+        /// <summary>Given a list type (DataSource = typeof(SomeList)), a BindingSource holds an empty
+        /// list of that type's items on .NET; Mono's holds a list of SomeList objects, which refuses
+        /// the items: give it the list .NET would.</summary>
+        static void ListOfItemType(object source)
+        {
+            var bs = source as BindingSource;
+            Type t = bs == null ? null : bs.DataSource as Type;
+            if (!OnMono || t == null || bs.Count > 0) return;
+            Type item = t.GetInterfaces().Where(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IList<>))
+                .Select(i => i.GetGenericArguments()[0]).FirstOrDefault();
+            if (item == null || ListBindingHelper.GetListItemType(bs.List) == item) return;
+            var setList = typeof(BindingSource).GetMethod("SetList", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            if (setList != null) setList.Invoke(bs, new[] { Activator.CreateInstance(typeof(BindingList<>).MakeGenericType(item)) });
         }
 
         void Build()
