@@ -57,19 +57,19 @@ namespace Cartellino
         }
 
         /// <summary>
+        /// Stringa di connessione per il GenericDatabase di EnterpriseLibrary (cLoadData): lo stesso database
+        /// </summary>
+        public static string OleDbConnection
+        {
+            get { return DBConnection; }
+        }
+
+        /// <summary>
         /// Cartella accanto all'eseguibile in cui arrivano i file dei rilevatori
         /// </summary>
         public static string EmailDataPath
         {
             get { return Application.StartupPath + "\\EmailData"; }
-        }
-
-        /// <summary>
-        /// The connection string for EnterpriseLibrary's GenericDatabase (cLoadData): the same database as DBConnection.
-        /// </summary>
-        public static string OleDbConnection
-        {
-            get { return DBConnection; }
         }
     }
 }
