@@ -48,12 +48,11 @@ namespace Cartellino.rep
             }
             catch (System.Data.SqlClient.SqlException Ex)
             {
-                // The caption names another routine, so it does not identify this report.
-                MessageBox.Show("Errore all'accesso del database!\r\n" + Ex.Message, "ATTENZIONE : CaricaRigheCartellino", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Errore all'accesso del database!\r\n" + Ex.Message, "ATTENZIONE : AssegnazioneBadge", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Exception ex)
             {
-                MessageBox.Show("Errore Generico!\r\n" + ex.Message, "ATTENZIONE : CaricaRigheCartellino", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Errore Generico!\r\n" + ex.Message, "ATTENZIONE : AssegnazioneBadge", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -241,7 +240,7 @@ namespace Cartellino.rep
                     // reaches 9 on the same day, matches no case and is dropped silently.
                     case 8:
                         r_tmp.T8 = new DateTime(r_tmp.Data.Year, r_tmp.Data.Month, r_tmp.Data.Day, r.RilEntrata.Hour, r.RilEntrata.Minute, 0);
-
+                        pr = 9;
                         break;
 
                 }             
@@ -305,11 +304,11 @@ namespace Cartellino.rep
             }
             catch (System.Data.SqlClient.SqlException Ex)
             {
-                MessageBox.Show("Errore all'accesso del database!\r\n" + Ex.Message, "ATTENZIONE : FormReportViewer_Load", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Errore all'accesso del database!\r\n" + Ex.Message, "ATTENZIONE : RepCartellino", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Exception ex)
             {
-                MessageBox.Show("Errore Generico!\r\n" + ex.Message, "ATTENZIONE : FormReportViewer_Load", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Errore Generico!\r\n" + ex.Message, "ATTENZIONE : RepCartellino", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

@@ -1,0 +1,10 @@
+namespace Cartellino.rep
+{
+    public partial class xrAssegnazioneBadge : DevExpress.XtraReports.UI.XtraReport
+    {
+        public xrAssegnazioneBadge()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Cartellino.rep
+{
+    public partial class xrCartellino : DevExpress.XtraReports.UI.XtraReport
+    {
+        public xrCartellino()
+        {
+            InitializeComponent();
+        }
+    }
+}

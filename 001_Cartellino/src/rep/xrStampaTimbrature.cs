@@ -1,0 +1,10 @@
+namespace Cartellino.rep
+{
+    public partial class xrStampaTimbrature : DevExpress.XtraReports.UI.XtraReport
+    {
+        public xrStampaTimbrature()
+        {
+            InitializeComponent();
+        }
+    }
+}
