@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -57,6 +58,30 @@ namespace Cartellino.Tests
             Campo<ComboBox>(uc, "comboBoxAnno").SelectedItem = anno;
             ComboBox cartellini = Campo<ComboBox>(uc, "comboBoxCartellini");
             cartellini.SelectedItem = cartellini.Items.Cast<cCartellino>().Single(c => c.Id == idCartellino);
+        }
+
+        /// <summary>Esegue il gestore e restituisce il DataSet dell'anteprima di stampa, chiusa appena aperta
+        /// (come ReportTests): la prima finestra nuova viene chiusa, così il test non resta appeso.</summary>
+        static T Anteprima<T>(FormMain f, string gestore) where T : DataSet
+        {
+            DataSet ds = null;
+            var aperte = Application.OpenForms.Cast<Form>().ToList();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (o, e) =>
+                {
+                    Form w = Application.OpenForms.Cast<Form>().FirstOrDefault(x => !aperte.Contains(x));
+                    if (w == null) return;
+                    timer.Stop();
+                    TabControl t = w.Controls.OfType<TabControl>().FirstOrDefault();
+                    if (t != null) ds = ((DataTable)t.TabPages[0].Controls.OfType<DataGridView>().First().DataSource).DataSet;
+                    w.Close();
+                };
+                timer.Start();
+                Esegui(f, gestore, null, EventArgs.Empty);
+            }
+            Assert.NotNull(ds);
+            return (T)ds;
         }
 
         static dsFormMain.CartellinoRigheDataTable Righe(FormMain f)
@@ -199,6 +224,28 @@ namespace Cartellino.Tests
         }
 
         [Fact]
+        public void Stampa_scrive_intestazione_e_modifiche_e_apre_il_cartellino()
+        {
+            cSoggetto s = new cSoggetto { Cognome = "Galli", Nome = "Olga", Matricola = "7", CodiceFiscale = "GLLLGO" };
+            Assert.True(cDBSoggetto.Update(s));
+            Guid id = Cartellino(s, 202410);
+
+            dsReportCartellino ds;
+            using (FormMain f = Apri())
+            {
+                Campo<ListBoxControl>(f, "listBoxControlElencoSoggetti").SelectedValue = s.Id;
+                Scegli(f, "Aperti", id);
+                Modifica(f, 0, 8, 12);
+                ds = Anteprima<dsReportCartellino>(f, "stampaToolStripMenuItem_Click");
+            }
+
+            dsReportCartellino.CartellinoRow c = ds.Cartellino[0];
+            Assert.Equal(new[] { "CARTELLINO PRESENZE 2024 - OTTOBRE", "Matricola: 7 - Codice fiscale: GLLLGO", "Galli Olga" },
+                new[] { c.Testo, c.Testo2, c.Nominativo });
+            Assert.Equal(4m, ds.CartellinoRighe[0].Ordinario);
+        }
+
+        [Fact]
         public void Riepilogo_del_mese_una_riga_per_cartellino_e_sei_righe_di_ore()
         {
             cAzienda az = new cAzienda { Nominativo = "Ditta Srl", PartitaIva = "01234567890" };
@@ -212,12 +259,12 @@ namespace Cartellino.Tests
             lun.Assenza.Sigla = "FE";
             Assert.True(cDBCartellino.UpdateRigaCartellino(lun));
 
-            dsRiepilogoCartellini ds = new dsRiepilogoCartellini();
+            dsRiepilogoCartellini ds;
             using (FormMain f = Apri())
             {
                 Campo<ListBoxControl>(f, "listBoxControlElencoSoggetti").SelectedValue = s.Id;
                 Scegli(f, "Aperti", id);
-                Esegui(f, "CaricaDatiRiepilogo", ds);
+                ds = Anteprima<dsRiepilogoCartellini>(f, "riepilogoToolStripMenuItem_Click");
             }
 
             Assert.Equal("Ditta Srl", ds.Azienda.Cast<dsRiepilogoCartellini.AziendaRow>().Single().Denominazione);
