@@ -14,7 +14,7 @@ namespace Cartellino.Tests
     static class Report
     {
         /// <summary>Lancia un report di cReportLancio e restituisce il DataSource dell'anteprima e il suo titolo.
-        /// Chiude la prima finestra che si apre: se non fosse l'anteprima il test fallisce invece di restare appeso.</summary>
+        /// Chiude le finestre aperte (anche quelle lasciate da altri test) fino all'anteprima.</summary>
         public static DataSet Anteprima(out string titolo, string metodo, params object[] args)
         {
             DataSet ds = null;
@@ -23,14 +23,15 @@ namespace Cartellino.Tests
             {
                 timer.Tick += (s, e) =>
                 {
-                    foreach (Form f in Application.OpenForms)
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     {
                         DataGridView g = f.Controls.OfType<TabControl>().SelectMany(tc => tc.TabPages.Cast<TabPage>())
                             .SelectMany(p => p.Controls.OfType<DataGridView>()).FirstOrDefault();
-                        if (g != null) ds = ((DataTable)g.DataSource).DataSet;
+                        f.Close();
+                        if (g == null) continue;
+                        ds = ((DataTable)g.DataSource).DataSet;
                         t = f.Text;
                         timer.Stop();
-                        f.Close();
                         break;
                     }
                 };
