@@ -80,14 +80,21 @@ namespace Cartellino.Tests
             return Finestra.Campo<dsFormMain>(f, "dsFormMain1").GiustificativoAssenza;
         }
 
+        static void Aggiungi(FormMotiviAssenza f, string id, string descrizione)
+        {
+            Finestra.Campo<TextBox>(f, "textBoxId").Text = id;
+            Finestra.Campo<TextBox>(f, "textBoxDescrizione").Text = descrizione;
+            Finestra.Chiama(f, "Aggiungi");
+        }
+
         [Fact]
         public void GiustificativiAggiuntiModificatiEliminati()
         {
             using (FormMotiviAssenza f = new FormMotiviAssenza())
             {
-                var t = Carica(f);
-                t.AddGiustificativoAssenzaRow("FE", "Ferie");
-                t.AddGiustificativoAssenzaRow("MA", "Malattia");
+                Carica(f);
+                Aggiungi(f, "FE", "Ferie");
+                Aggiungi(f, "MA", "Malattia");
                 Finestra.Chiama(f, "Salva");
             }
             using (FormMotiviAssenza f = new FormMotiviAssenza())
@@ -95,7 +102,8 @@ namespace Cartellino.Tests
                 var t = Carica(f);
                 Assert.Equal(2, t.Count);
                 t.FindById("FE").Descrizione = "Ferie godute";
-                t.FindById("MA").Delete();
+                Finestra.Campo<BindingSource>(f, "giustificativoAssenzaBindingSource").Position = 1;
+                f.GetType().GetMethod("buttonElimina_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f, EventArgs.Empty });
                 Finestra.Chiama(f, "Salva");
             }
             using (FormMotiviAssenza f = new FormMotiviAssenza())

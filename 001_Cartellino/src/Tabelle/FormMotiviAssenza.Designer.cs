@@ -36,6 +36,12 @@ namespace Cartellino.Tabelle
             this.idDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.descrizioneDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.panelPulsanti = new System.Windows.Forms.Panel();
+            this.labelId = new System.Windows.Forms.Label();
+            this.textBoxId = new System.Windows.Forms.TextBox();
+            this.labelDescrizione = new System.Windows.Forms.Label();
+            this.textBoxDescrizione = new System.Windows.Forms.TextBox();
+            this.buttonAggiungi = new System.Windows.Forms.Button();
+            this.buttonElimina = new System.Windows.Forms.Button();
             this.buttonSalva = new System.Windows.Forms.Button();
             this.buttonChiudi = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.dsFormMain1)).BeginInit();
@@ -60,6 +66,7 @@ namespace Cartellino.Tabelle
             // 
             // dataGridViewGiustificativi
             // 
+            this.dataGridViewGiustificativi.AllowUserToAddRows = false;
             this.dataGridViewGiustificativi.AutoGenerateColumns = false;
             this.dataGridViewGiustificativi.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.idDataGridViewTextBoxColumn,
@@ -68,7 +75,7 @@ namespace Cartellino.Tabelle
             this.dataGridViewGiustificativi.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridViewGiustificativi.Location = new System.Drawing.Point(0, 0);
             this.dataGridViewGiustificativi.Name = "dataGridViewGiustificativi";
-            this.dataGridViewGiustificativi.Size = new System.Drawing.Size(434, 266);
+            this.dataGridViewGiustificativi.Size = new System.Drawing.Size(434, 226);
             this.dataGridViewGiustificativi.TabIndex = 0;
             // 
             // idDataGridViewTextBoxColumn
@@ -89,30 +96,86 @@ namespace Cartellino.Tabelle
             // 
             // panelPulsanti
             // 
+            this.panelPulsanti.Controls.Add(this.labelId);
+            this.panelPulsanti.Controls.Add(this.textBoxId);
+            this.panelPulsanti.Controls.Add(this.labelDescrizione);
+            this.panelPulsanti.Controls.Add(this.textBoxDescrizione);
+            this.panelPulsanti.Controls.Add(this.buttonAggiungi);
+            this.panelPulsanti.Controls.Add(this.buttonElimina);
             this.panelPulsanti.Controls.Add(this.buttonSalva);
             this.panelPulsanti.Controls.Add(this.buttonChiudi);
             this.panelPulsanti.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelPulsanti.Location = new System.Drawing.Point(0, 266);
+            this.panelPulsanti.Location = new System.Drawing.Point(0, 226);
             this.panelPulsanti.Name = "panelPulsanti";
-            this.panelPulsanti.Size = new System.Drawing.Size(434, 40);
+            this.panelPulsanti.Size = new System.Drawing.Size(434, 80);
             this.panelPulsanti.TabIndex = 1;
+            // 
+            // labelId
+            // 
+            this.labelId.Location = new System.Drawing.Point(12, 11);
+            this.labelId.Name = "labelId";
+            this.labelId.Size = new System.Drawing.Size(45, 17);
+            this.labelId.TabIndex = 0;
+            this.labelId.Text = "Codice";
+            // 
+            // textBoxId
+            // 
+            this.textBoxId.Location = new System.Drawing.Point(60, 8);
+            this.textBoxId.MaxLength = 5;
+            this.textBoxId.Name = "textBoxId";
+            this.textBoxId.Size = new System.Drawing.Size(55, 20);
+            this.textBoxId.TabIndex = 1;
+            // 
+            // labelDescrizione
+            // 
+            this.labelDescrizione.Location = new System.Drawing.Point(125, 11);
+            this.labelDescrizione.Name = "labelDescrizione";
+            this.labelDescrizione.Size = new System.Drawing.Size(65, 17);
+            this.labelDescrizione.TabIndex = 2;
+            this.labelDescrizione.Text = "Descrizione";
+            // 
+            // textBoxDescrizione
+            // 
+            this.textBoxDescrizione.Location = new System.Drawing.Point(192, 8);
+            this.textBoxDescrizione.MaxLength = 50;
+            this.textBoxDescrizione.Name = "textBoxDescrizione";
+            this.textBoxDescrizione.Size = new System.Drawing.Size(145, 20);
+            this.textBoxDescrizione.TabIndex = 3;
+            // 
+            // buttonAggiungi
+            // 
+            this.buttonAggiungi.Location = new System.Drawing.Point(343, 6);
+            this.buttonAggiungi.Name = "buttonAggiungi";
+            this.buttonAggiungi.Size = new System.Drawing.Size(79, 25);
+            this.buttonAggiungi.TabIndex = 4;
+            this.buttonAggiungi.Text = "Aggiungi";
+            this.buttonAggiungi.Click += new System.EventHandler(this.buttonAggiungi_Click);
+            // 
+            // buttonElimina
+            // 
+            this.buttonElimina.Location = new System.Drawing.Point(12, 46);
+            this.buttonElimina.Name = "buttonElimina";
+            this.buttonElimina.Size = new System.Drawing.Size(85, 25);
+            this.buttonElimina.TabIndex = 5;
+            this.buttonElimina.Text = "Elimina";
+            this.buttonElimina.Click += new System.EventHandler(this.buttonElimina_Click);
             // 
             // buttonSalva
             // 
-            this.buttonSalva.Location = new System.Drawing.Point(242, 8);
+            this.buttonSalva.Location = new System.Drawing.Point(242, 46);
             this.buttonSalva.Name = "buttonSalva";
             this.buttonSalva.Size = new System.Drawing.Size(85, 25);
-            this.buttonSalva.TabIndex = 0;
+            this.buttonSalva.TabIndex = 6;
             this.buttonSalva.Text = "Salva";
             this.buttonSalva.Click += new System.EventHandler(this.buttonSalva_Click);
             // 
             // buttonChiudi
             // 
             this.buttonChiudi.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.buttonChiudi.Location = new System.Drawing.Point(337, 8);
+            this.buttonChiudi.Location = new System.Drawing.Point(337, 46);
             this.buttonChiudi.Name = "buttonChiudi";
             this.buttonChiudi.Size = new System.Drawing.Size(85, 25);
-            this.buttonChiudi.TabIndex = 1;
+            this.buttonChiudi.TabIndex = 7;
             this.buttonChiudi.Text = "Chiudi";
             // 
             // FormMotiviAssenza
@@ -131,6 +194,7 @@ namespace Cartellino.Tabelle
             ((System.ComponentModel.ISupportInitialize)(this.giustificativoAssenzaBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewGiustificativi)).EndInit();
             this.panelPulsanti.ResumeLayout(false);
+            this.panelPulsanti.PerformLayout();
             this.ResumeLayout(false);
         }
 
@@ -143,6 +207,12 @@ namespace Cartellino.Tabelle
         private System.Windows.Forms.DataGridViewTextBoxColumn idDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn descrizioneDataGridViewTextBoxColumn;
         private System.Windows.Forms.Panel panelPulsanti;
+        private System.Windows.Forms.Label labelId;
+        private System.Windows.Forms.TextBox textBoxId;
+        private System.Windows.Forms.Label labelDescrizione;
+        private System.Windows.Forms.TextBox textBoxDescrizione;
+        private System.Windows.Forms.Button buttonAggiungi;
+        private System.Windows.Forms.Button buttonElimina;
         private System.Windows.Forms.Button buttonSalva;
         private System.Windows.Forms.Button buttonChiudi;
     }

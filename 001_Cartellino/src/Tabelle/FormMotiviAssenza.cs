@@ -25,6 +25,34 @@ namespace Cartellino.Tabelle
             }
         }
 
+        private void buttonAggiungi_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Aggiungi();
+            }
+            catch (Exception oExGen)
+            {
+                MessageBox.Show(oExGen.Message, "ATTENZIONE : FormMotiviAssenza", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// Aggiunge alla griglia il giustificativo scritto nei campi; è salvato con gli altri da Salva.
+        /// </summary>
+        private void Aggiungi()
+        {
+            dsFormMain1.GiustificativoAssenza.AddGiustificativoAssenzaRow(textBoxId.Text, textBoxDescrizione.Text);
+            textBoxId.Text = string.Empty;
+            textBoxDescrizione.Text = string.Empty;
+        }
+
+        private void buttonElimina_Click(object sender, EventArgs e)
+        {
+            if (giustificativoAssenzaBindingSource.Current != null)
+                giustificativoAssenzaBindingSource.RemoveCurrent();
+        }
+
         private void buttonSalva_Click(object sender, EventArgs e)
         {
             try
