@@ -401,8 +401,6 @@ namespace DevExpress.XtraEditors
             Point p = editor.PointToScreen(new Point(0, editor.Height));
             window.Location = p;
             Form owner = editor.FindForm();
-            // the drop-down goes with its form, as owned forms do (Mono keeps it, hidden, in OpenForms)
-            if (owner != null && window.Owner == null) owner.Disposed += (s, e) => window.Dispose();
             if (!window.Visible) { if (owner != null) window.Show(owner); else window.Show(); }
             window.Activate();
         }
