@@ -211,15 +211,17 @@ namespace Cartellino.Tests
             Cartellino(CaricaTests.NuovoSoggetto("Esposito", "Ivo"), 202408);
             using (FormMain f = Apri())
             {
-                cSoggetto nuovo = CaricaTests.NuovoSoggetto("Aaron", "Luca");
+                cSoggetto nuovo = CaricaTests.NuovoSoggetto("Zanetti", "Luca");
                 Cartellino(nuovo, 202408);
                 ListBoxControl elenco = Campo<ListBoxControl>(f, "listBoxControlElencoSoggetti");
                 Assert.DoesNotContain(elenco.Items.Cast<cSoggetto>(), x => x.Id == nuovo.Id);
+                elenco.SelectedIndex = elenco.Items.Count - 1;
 
                 Esegui(f, "button1_Click", null, EventArgs.Empty);
 
-                Assert.Equal(nuovo.Id, elenco.Items.Cast<cSoggetto>().First().Id);
-                Assert.Equal("Aaron Luca", Campo<LabelControl>(f, "labelControlSoggettoSelezionato").Text);
+                Assert.Contains(elenco.Items.Cast<cSoggetto>(), x => x.Id == nuovo.Id);
+                Assert.Equal(0, elenco.SelectedIndex);
+                Assert.Equal(((cSoggetto)elenco.Items[0]).Nominativo, Campo<LabelControl>(f, "labelControlSoggettoSelezionato").Text);
             }
         }
 
