@@ -308,7 +308,7 @@ namespace SELLEZO.Classi.Orario
 			if (g.OrePreviste > 0)
 			{
 				// imposta la pausa pranzo
-				g.PausaPranzo = (decimal)this.Dettaglio.PausaPranzo;
+				g.SetMinutiPausaPranzo(this.Dettaglio.PausaPranzo);
 				// calcola le ore lavorate
 				g.Calcola();
 				// calcola minuti

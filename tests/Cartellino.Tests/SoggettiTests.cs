@@ -1,0 +1,170 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Cartellino.soggetti;
+using SELLEZO.Classi;
+using SELLEZO.Classi.Dati;
+using SELLEZO.Classi.DAL.ACCESS;
+using SELLEZO.Classi.Orario;
+using Xunit;
+
+namespace Cartellino.Tests
+{
+    /// <summary>La form dei soggetti guidata come dall'utente: controlli impostati, gestori chiamati.</summary>
+    public class SoggettiTests : DbFresco
+    {
+        const BindingFlags Privato = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        static T C<T>(Form f, string nome) { return (T)f.GetType().GetField(nome, Privato).GetValue(f); }
+        static object Esegui(Form f, string metodo)
+        {
+            MethodInfo m = f.GetType().GetMethod(metodo, Privato);
+            return m.Invoke(f, m.GetParameters().Length == 0 ? null : new object[] { f, EventArgs.Empty });
+        }
+
+        /// <summary>La form aperta sul soggetto indicato.</summary>
+        static xfrmSoggetti Apri(cSoggetto s)
+        {
+            xfrmSoggetti f = new xfrmSoggetti();
+            Esegui(f, "xfrmSoggetti_Load");
+            ListBox l = C<ListBox>(f, "listBoxSoggetti");
+            l.SelectedIndex = l.Items.Cast<cSoggetto>().ToList().FindIndex(x => x.Id == s.Id);
+            return f;
+        }
+
+        [Fact]
+        public void SoggettoCreatoModificatoERiletto()
+        {
+            xfrmSoggetti f = new xfrmSoggetti();
+            Esegui(f, "xfrmSoggetti_Load");
+            Esegui(f, "buttonNuovo_Click");
+            C<TextBox>(f, "textBoxMatricola").Text = "M01";
+            C<TextBox>(f, "textBoxCognome").Text = "Bruni";
+            C<TextBox>(f, "textBoxNome").Text = "Anna";
+            C<TextBox>(f, "textBoxLuogo").Text = "Pavia";
+            C<TextBox>(f, "textBoxProvincia").Text = "PV";
+            C<DateTimePicker>(f, "dateTimePickerNData").Value = new DateTime(1980, 5, 17);
+            C<DateTimePicker>(f, "dateTimePickerNData").Checked = true;
+            C<ComboBox>(f, "comboBoxSesso").SelectedIndex = 1;
+            C<ComboBox>(f, "comboBoxCittadinanza").SelectedIndex = 0;
+            C<TextBox>(f, "textBoxCodiceFiscale").Text = "BRNNNA80E57G388X";
+            Esegui(f, "buttonSalvaSoggetto_Click");
+
+            cSoggetto letto = cDBSoggetto.getElencoSoggetti().Single(x => x.Cognome == "Bruni");
+            Assert.Equal(new object[] { "M01", "Anna", "Pavia", "PV", new DateTime(1980, 5, 17), cSoggetto.FEMMINA, cSoggetto.CITTADINANZA_ITALIANA, "BRNNNA80E57G388X" },
+                new object[] { letto.Matricola, letto.Nome, letto.NatoLuogo, letto.NatoProvincia, letto.NatoData, letto.Sesso, letto.Cittadinanza, letto.CodiceFiscale });
+            Assert.Same(C<ListBox>(f, "listBoxSoggetti").SelectedItem, C<ListBox>(f, "listBoxSoggetti").Items.Cast<cSoggetto>().Single(x => x.Id == letto.Id));
+
+            C<TextBox>(f, "textBoxCognome").Text = "Bruno";
+            C<DateTimePicker>(f, "dateTimePickerNData").Checked = false;
+            Esegui(f, "buttonSalvaSoggetto_Click");
+
+            cSoggetto modificato = cDBSoggetto.getSoggetto(letto.Id);
+            Assert.Equal("Bruno", modificato.Cognome);
+            Assert.Null(modificato.NatoData);
+            Assert.Single(cDBSoggetto.getElencoSoggetti(), x => x.CodiceFiscale == "BRNNNA80E57G388X");
+        }
+
+        [Fact]
+        public void BadgeAssegnatoETerminato()
+        {
+            cSoggetto s = Dati.Soggetto("Badge");
+            xfrmSoggetti f = Apri(s);
+            C<TextBox>(f, "textBoxShortCode").Text = "00042";
+            C<TextBox>(f, "textBoxCode").Text = "ABC00042";
+            C<DateTimePicker>(f, "dateTimePickerBadgeDal").Value = new DateTime(2024, 1, 8, 10, 30, 0);
+            Esegui(f, "buttonAssegnaBadge_Click");
+            Assert.Equal("00042 : " + new DateTime(2024, 1, 8).ToShortDateString() + " - IN USO", C<ListBox>(f, "listBoxBadge").Text);
+
+            C<DateTimePicker>(f, "dateTimePickerBadgeAl").Value = new DateTime(2024, 3, 31);
+            Esegui(f, "buttonTerminaBadge_Click");
+
+            cBadge b = Assert.Single(cDBSoggetto.getElencoBadge(s.Id));
+            Assert.Equal(new object[] { "00042", "ABC00042", new DateTime(2024, 1, 8), new DateTime(2024, 3, 31) }, new object[] { b.ShortCode, b.Code, b.Dal, b.Al });
+        }
+
+        [Fact]
+        public void SecondoBadgeRifiutatoMentreIlPrimoEInUso()
+        {
+            xfrmSoggetti f = Apri(Dati.Soggetto("Doppio"));
+            C<TextBox>(f, "textBoxShortCode").Text = "00007";
+            Esegui(f, "buttonAssegnaBadge_Click");
+
+            // il gestore rifiuta con un messaggio quando la lista non e' modificabile
+            Assert.False(((cElencoBadge)C<ListBox>(f, "listBoxBadge").DataSource).Modificabile());
+        }
+
+        [Fact]
+        public void OrarioConFasceEArrotondamentiSalvatoERilettoEUsatoNeiCalcoli()
+        {
+            cSoggetto s = Dati.Soggetto("Orario");
+            xfrmSoggetti f = Apri(s);
+            C<DateTimePicker>(f, "dateTimePickerOrarioDal").Value = new DateTime(2024, 3, 1);
+            Esegui(f, "buttonAggiungiOrario_Click");
+            DateTime oggi = DateTime.Today;
+            for (int giorno = 0; giorno < 5; giorno++)
+            {
+                C<ComboBox>(f, "comboBoxGiorno").SelectedIndex = giorno;
+                var fasce = (dsOrarioFasce.tbFasceDataTable)C<DataGridView>(f, "dataGridViewFasce").DataSource;
+                fasce.AddtbFasceRow(oggi.AddHours(8), oggi.AddHours(12), oggi, oggi.AddMinutes(10), oggi, oggi);
+                fasce.AddtbFasceRow(oggi.AddHours(13), oggi.AddHours(17), oggi, oggi, oggi, oggi);
+            }
+            C<ComboBox>(f, "comboBoxEntrate").SelectedIndex = 0;
+            C<NumericUpDown>(f, "numericEntrate").Value = 15;
+            C<ComboBox>(f, "comboBoxUscite").SelectedIndex = 1;
+            C<NumericUpDown>(f, "numericUscite").Value = 15;
+            C<NumericUpDown>(f, "numericPausaPranzo").Value = 60;
+            Assert.Equal("OK", Esegui(f, "SalvaOrario"));
+            Assert.Equal("Ore previste: " + 8m.ToString("0.00"), C<Label>(f, "labelOrePreviste").Text);
+
+            cOrario o = Assert.Single(cDBOrario.getElencoOrari(s.Id));
+            Assert.Equal(new DateTime(2024, 3, 1), o.Dal);
+            Assert.Equal(new DateTime(2007, 1, 5, 13, 0, 0), o.Dettaglio.Venerdi.TabFasce[1].Entrata);
+            Assert.Equal(0, o.Dettaglio.Sabato.TabFasce.Count);
+            Assert.Equal(new object[] { "S", 15, "I", 15, 60 }, new object[] { o.Dettaglio.Entrate.Direzione, o.Dettaglio.Entrate.Minuti, o.Dettaglio.Uscite.Direzione, o.Dettaglio.Uscite.Minuti, o.Dettaglio.PausaPranzo });
+
+            // come FormCalcolaCartellino: arrotondamenti preparati, letture arrotondate, ore della giornata
+            o.Dettaglio.PreparaArrotondamenti();
+            DateTime lunedi = new DateTime(2024, 3, 4);
+            Assert.Equal(lunedi.AddHours(8), o.ArrotondaEntrata(lunedi.AddMinutes(8 * 60 + 7)));
+            Assert.Equal(lunedi.AddHours(17), o.ArrotondaUscita(lunedi.AddMinutes(17 * 60 + 12)));
+            cGiornata g = new cGiornata(lunedi) { OreLavorate = 9 };
+            o.ArrotondaOre(g);
+            Assert.Equal(8m, g.OrePreviste);
+            Assert.Equal(8m, g.Ordinario);
+        }
+
+        [Fact]
+        public void OrarioTerminatoEIlNuovoParteDalGiornoDopo()
+        {
+            cSoggetto s = Dati.Soggetto("Fine");
+            xfrmSoggetti f = Apri(s);
+            C<DateTimePicker>(f, "dateTimePickerOrarioDal").Value = new DateTime(2024, 1, 1);
+            Esegui(f, "buttonAggiungiOrario_Click");
+            Assert.False(((cOrarioElenco)C<ListBox>(f, "listBoxOrari").DataSource).Modificabile());
+
+            C<DateTimePicker>(f, "dateTimePickerOrarioAl").Value = new DateTime(2024, 2, 29);
+            Esegui(f, "buttonTerminaOrario_Click");
+
+            Assert.Equal(new DateTime(2024, 2, 29), Assert.Single(cDBOrario.getElencoOrari(s.Id)).Al);
+            Assert.True(((cOrarioElenco)C<ListBox>(f, "listBoxOrari").DataSource).Modificabile());
+            Assert.Equal(new DateTime(2024, 3, 1), C<DateTimePicker>(f, "dateTimePickerOrarioDal").Value);
+        }
+
+        [Fact]
+        public void FasciaSenzaUscitaNonSalvata()
+        {
+            cSoggetto s = Dati.Soggetto("Incompleta");
+            xfrmSoggetti f = Apri(s);
+            Esegui(f, "buttonAggiungiOrario_Click");
+            C<ComboBox>(f, "comboBoxGiorno").SelectedIndex = 2;
+            Esegui(f, "buttonNuovaFascia_Click");
+            C<ComboBox>(f, "comboBoxGiorno").SelectedIndex = 0;
+
+            Assert.Equal("Mercoledì: KO - Manca un entrata o un uscita", Esegui(f, "SalvaOrario"));
+            Assert.Equal(2, C<ComboBox>(f, "comboBoxGiorno").SelectedIndex);
+            Assert.Equal(0, Assert.Single(cDBOrario.getElencoOrari(s.Id)).Dettaglio.Mercoledi.TabFasce.Count);
+        }
+    }
+}
