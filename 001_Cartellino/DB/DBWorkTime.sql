@@ -8,3 +8,8 @@ CREATE TABLE Cartellino (Id GUID NOT NULL PRIMARY KEY, AnnoMese INTEGER NOT NULL
 CREATE TABLE CartellinoRighe (IdCartellino GUID NOT NULL, Data DATETIME NOT NULL, Tipo VARCHAR(15), F1Ent DATETIME, F1Usc DATETIME, F2Ent DATETIME, F2Usc DATETIME, F3Ent DATETIME, F3Usc DATETIME, F4Ent DATETIME, F4Usc DATETIME, Ordinario DECIMAL(18,5), Straordinario DECIMAL(18,5), Assenza DECIMAL(18,5), IdAssenzaMotivo VARCHAR(5), Status TINYINT, OrePreviste DECIMAL(18,5), PRIMARY KEY (IdCartellino, Data));
 CREATE TABLE Fasce (IdSoggetto GUID NOT NULL, AnnoMese INTEGER NOT NULL, IdBadge VARCHAR(15) NOT NULL, RilEntrata DATETIME NOT NULL, RilUscita DATETIME, BaseEntrata DATETIME, BaseUscita DATETIME, Entrata DATETIME, Uscita DATETIME, Status INTEGER NOT NULL, Calcolo VARCHAR(15));
 CREATE TABLE GiustificativoAssenza (Id VARCHAR(5) NOT NULL PRIMARY KEY, Descrizione VARCHAR(50) NOT NULL, Storico BIT NOT NULL DEFAULT 0);
+-- issue 3: durata calcolata delle fasce (FormCalcolaCartellino la scrive con UPDATE FASCE)
+ALTER TABLE Fasce ADD COLUMN Durata DECIMAL(18,5);
+-- issue 6: ZenvaLix settings (005 cDbCompany, cDbGenerale.DBFilePath = DB\DBWorkTime.mdb): the licensed company and its configuration.
+CREATE TABLE Companies (CompaniesId GUID NOT NULL PRIMARY KEY, CompanyName VARCHAR(255) NOT NULL, IsLicensed BIT NOT NULL DEFAULT 0);
+CREATE TABLE baseConfiguration (CompanyId GUID NOT NULL PRIMARY KEY, CompanyAddress VARCHAR(255), CompanyAddress2 VARCHAR(255), CompanyAddress3 VARCHAR(255), CompanyVAT VARCHAR(255), CompanyFiscalCode VARCHAR(255), POP3Server VARCHAR(255), POP3Utente VARCHAR(255), POP3Password VARCHAR(255), POP3Porta INTEGER, PRGNeedPassword BIT NOT NULL DEFAULT 0, PRGPassword VARCHAR(255));
