@@ -2,8 +2,10 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Cartellino.Calcola;
 using Cartellino.soggetti;
 using SELLEZO.Classi;
+using SELLEZO.Classi.Cartellino;
 using SELLEZO.Classi.Dati;
 using SELLEZO.Classi.DAL.ACCESS;
 using SELLEZO.Classi.Orario;
@@ -12,9 +14,12 @@ using Xunit;
 namespace Cartellino.Tests
 {
     /// <summary>La form dei soggetti guidata come dall'utente: controlli impostati, gestori chiamati.</summary>
-    public class SoggettiTests : DbFresco
+    public class SoggettiTests : DbFresco, IDisposable
     {
         const BindingFlags Privato = BindingFlags.NonPublic | BindingFlags.Instance;
+        xfrmSoggetti f;
+
+        public void Dispose() { f.Dispose(); }
 
         static T C<T>(Form f, string nome) { return (T)f.GetType().GetField(nome, Privato).GetValue(f); }
         static object Esegui(Form f, string metodo)
@@ -24,20 +29,19 @@ namespace Cartellino.Tests
         }
 
         /// <summary>La form aperta sul soggetto indicato.</summary>
-        static xfrmSoggetti Apri(cSoggetto s)
+        xfrmSoggetti Apri(cSoggetto s)
         {
-            xfrmSoggetti f = new xfrmSoggetti();
+            f = new xfrmSoggetti();
             Esegui(f, "xfrmSoggetti_Load");
             ListBox l = C<ListBox>(f, "listBoxSoggetti");
-            l.SelectedIndex = l.Items.Cast<cSoggetto>().ToList().FindIndex(x => x.Id == s.Id);
+            if (s != null) l.SelectedIndex = l.Items.Cast<cSoggetto>().ToList().FindIndex(x => x.Id == s.Id);
             return f;
         }
 
         [Fact]
         public void SoggettoCreatoModificatoERiletto()
         {
-            xfrmSoggetti f = new xfrmSoggetti();
-            Esegui(f, "xfrmSoggetti_Load");
+            Apri(null);
             Esegui(f, "buttonNuovo_Click");
             C<TextBox>(f, "textBoxMatricola").Text = "M01";
             C<TextBox>(f, "textBoxCognome").Text = "Bruni";
@@ -70,7 +74,7 @@ namespace Cartellino.Tests
         public void BadgeAssegnatoETerminato()
         {
             cSoggetto s = Dati.Soggetto("Badge");
-            xfrmSoggetti f = Apri(s);
+            Apri(s);
             C<TextBox>(f, "textBoxShortCode").Text = "00042";
             C<TextBox>(f, "textBoxCode").Text = "ABC00042";
             C<DateTimePicker>(f, "dateTimePickerBadgeDal").Value = new DateTime(2024, 1, 8, 10, 30, 0);
@@ -87,7 +91,7 @@ namespace Cartellino.Tests
         [Fact]
         public void SecondoBadgeRifiutatoMentreIlPrimoEInUso()
         {
-            xfrmSoggetti f = Apri(Dati.Soggetto("Doppio"));
+            Apri(Dati.Soggetto("Doppio"));
             C<TextBox>(f, "textBoxShortCode").Text = "00007";
             Esegui(f, "buttonAssegnaBadge_Click");
 
@@ -99,7 +103,7 @@ namespace Cartellino.Tests
         public void OrarioConFasceEArrotondamentiSalvatoERilettoEUsatoNeiCalcoli()
         {
             cSoggetto s = Dati.Soggetto("Orario");
-            xfrmSoggetti f = Apri(s);
+            Apri(s);
             C<DateTimePicker>(f, "dateTimePickerOrarioDal").Value = new DateTime(2024, 3, 1);
             Esegui(f, "buttonAggiungiOrario_Click");
             DateTime oggi = DateTime.Today;
@@ -124,22 +128,27 @@ namespace Cartellino.Tests
             Assert.Equal(0, o.Dettaglio.Sabato.TabFasce.Count);
             Assert.Equal(new object[] { "S", 15, "I", 15, 60 }, new object[] { o.Dettaglio.Entrate.Direzione, o.Dettaglio.Entrate.Minuti, o.Dettaglio.Uscite.Direzione, o.Dettaglio.Uscite.Minuti, o.Dettaglio.PausaPranzo });
 
-            // come FormCalcolaCartellino: arrotondamenti preparati, letture arrotondate, ore della giornata
-            o.Dettaglio.PreparaArrotondamenti();
-            DateTime lunedi = new DateTime(2024, 3, 4);
-            Assert.Equal(lunedi.AddHours(8), o.ArrotondaEntrata(lunedi.AddMinutes(8 * 60 + 7)));
-            Assert.Equal(lunedi.AddHours(17), o.ArrotondaUscita(lunedi.AddMinutes(17 * 60 + 12)));
-            cGiornata g = new cGiornata(lunedi) { OreLavorate = 9 };
-            o.ArrotondaOre(g);
-            Assert.Equal(8m, g.OrePreviste);
-            Assert.Equal(8m, g.Ordinario);
+            // Arrotondamenti (FormCalcolaCartellino): lunedi' 08:07-17:12 diventa 08:00-17:00, 9 ore meno 60 minuti di pranzo
+            Assert.True(cDBDatiPerCalcoli.SalvaFasce(new cFasce { new cFascia { IdSoggetto = s.Id,
+                Inizio = new cRilevazione("B9", new DateTime(2024, 3, 4, 8, 7, 0)), Fine = new cRilevazione("B9", new DateTime(2024, 3, 4, 17, 12, 0)) } }));
+            cDBCartellino.creaCartelliniMancanti();
+            cCartellino c = cDBCartellino.getElencoCartellini(s)[0];
+            using (FormCalcolaCartellino calcola = new FormCalcolaCartellino(c))
+            {
+                calcola.Show();
+                Esegui(calcola, "simpleButtonArrotonda_Click");
+                Esegui(calcola, "simpleButton2_Click");
+            }
+            cCartellinoRiga lunedi = cDBCartellino.getRigheCartellino(c.Id)[3];
+            Assert.Equal(new DateTime?[] { new DateTime(2024, 3, 4, 8, 0, 0), new DateTime(2024, 3, 4, 17, 0, 0) }, new[] { lunedi.Fascia1.Entrata, lunedi.Fascia1.Uscita });
+            Assert.Equal(8m, lunedi.Ordinario);
         }
 
         [Fact]
         public void OrarioTerminatoEIlNuovoParteDalGiornoDopo()
         {
             cSoggetto s = Dati.Soggetto("Fine");
-            xfrmSoggetti f = Apri(s);
+            Apri(s);
             C<DateTimePicker>(f, "dateTimePickerOrarioDal").Value = new DateTime(2024, 1, 1);
             Esegui(f, "buttonAggiungiOrario_Click");
             Assert.False(((cOrarioElenco)C<ListBox>(f, "listBoxOrari").DataSource).Modificabile());
@@ -156,7 +165,7 @@ namespace Cartellino.Tests
         public void FasciaSenzaUscitaNonSalvata()
         {
             cSoggetto s = Dati.Soggetto("Incompleta");
-            xfrmSoggetti f = Apri(s);
+            Apri(s);
             Esegui(f, "buttonAggiungiOrario_Click");
             C<ComboBox>(f, "comboBoxGiorno").SelectedIndex = 2;
             Esegui(f, "buttonNuovaFascia_Click");
