@@ -1418,7 +1418,7 @@ namespace Cartellino
 
         private void personeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Cartellino.rc.FormPearson frm = new Cartellino.rc.FormPearson();
+            Cartellino.norroto.XtraFormPeople frm = new Cartellino.norroto.XtraFormPeople();
             frm.ShowDialog();
         }
 

@@ -3,7 +3,9 @@ using System;
 namespace ZenvaLix {
     public static class cTimeRounder {
 
-        public enum RoundMode : int { None, Min, Max, Mix };
+        // RoundNothing/RoundServer/RoundLower/RoundToNext: the names XtraFormPeopleWorkTime gives the same modes
+        // (its combos: <NON ARROTONDARE>, MAGGIORE, MINORE, PROSSIMO).
+        public enum RoundMode : int { None, Min, Max, Mix, RoundNothing = None, RoundServer = Max, RoundLower = Min, RoundToNext = Mix };
 
         public static cTimeRound getTimeRoundBase() {
             cTimeRound tr = new cTimeRound();

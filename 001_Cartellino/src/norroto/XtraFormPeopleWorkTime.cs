@@ -145,7 +145,7 @@ namespace Cartellino.norroto {
         /// filtered to the chosen day and its button is highlighted.
         /// </summary>
         void SetWeekDay(int weekDay) {
-            if (weekDay < 1 || m_WeekDay > 7)
+            if (weekDay < 1 || weekDay > 7)
                 return;
             m_WeekDay = weekDay;
             this.bsTimeTableDetail.Filter = "WeekDay = " + m_WeekDay.ToString();
