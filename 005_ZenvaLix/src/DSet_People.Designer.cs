@@ -517,11 +517,11 @@ namespace ZenvaLix
 				columnPeopleId.AllowDBNull = false;
 				columnPeopleId.Unique = true;
 				columnCompanyId.AllowDBNull = false;
-				columnFirstName.MaxLength = 50;
-				columnLastName.MaxLength = 50;
-				columnSerial.MaxLength = 20;
-				columnFiscalCode.MaxLength = 16;
-				columnBadgeId.MaxLength = 5;
+				columnFirstName.MaxLength = 255;
+				columnLastName.MaxLength = 255;
+				columnSerial.MaxLength = 255;
+				columnFiscalCode.MaxLength = 255;
+				columnBadgeId.MaxLength = 255;
 				columnFullName.ReadOnly = true;
 			}
 

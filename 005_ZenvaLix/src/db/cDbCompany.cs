@@ -57,9 +57,9 @@ namespace ZenvaLix.db
         {
            DSet_Companies ds = new DSet_Companies();
             GenericDatabase db = cDbGenerale.GetDatabase();
-            string sql = "SELECT * FROM companies WHERE IsLicensed <> 0 ORDER BY CompanyName " +
+            string sql = "SELECT * FROM companies WHERE IsLicensed <> 0 " +
                         "UNION ALL " +
-                        "SELECT * FROM companies WHERE IsLicensed = 0 ORDER BY CompanyName";
+                        "SELECT * FROM companies WHERE IsLicensed = 0 ORDER BY IsLicensed, CompanyName";
             DbCommand cmd = db.GetSqlStringCommand(sql);
             db.LoadDataSet(cmd, ds, "companies");
             return ds;
