@@ -97,7 +97,7 @@ namespace Cartellino.norroto
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
             this.ctsMnuTimeTable.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bsTimeTable)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsPeople)).BeginInit();
+            // bsPeople takes no BeginInit/EndInit: under Mono its list would wait for EndInit, its Sort would be refused and bsTimeTable would lose its DataMember
             ((System.ComponentModel.ISupportInitialize)(this.DS_People)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditBadge.Properties)).BeginInit();
@@ -235,19 +235,19 @@ namespace Cartellino.norroto
             this.mnuTimeTable_Delete.Text = "&Elimina orario...";
             this.mnuTimeTable_Delete.Click += new System.EventHandler(this.mnuTimeTable_Delete_Click);
             // 
-            // bsTimeTable
-            // 
-            this.bsTimeTable.DataMember = "PeopleTimeTable";
-            this.bsTimeTable.DataSource = this.bsPeople;
-            this.bsTimeTable.Sort = "ValidFrom DESC";
-            this.bsTimeTable.PositionChanged += new System.EventHandler(this.bsTimeTable_PositionChanged);
-            // 
             // bsPeople
             // 
             this.bsPeople.DataMember = "People";
             this.bsPeople.DataSource = this.DS_People;
             this.bsPeople.Sort = "LastName, FirstName";
             this.bsPeople.PositionChanged += new System.EventHandler(this.bsPeople_PositionChanged);
+            // 
+            // bsTimeTable
+            // 
+            this.bsTimeTable.DataMember = "PeopleTimeTable";
+            this.bsTimeTable.DataSource = this.bsPeople;
+            // bsTimeTable.Sort = "ValidFrom DESC" left out: Mono refuses a Sort on a BindingSource not yet bound to its list
+            this.bsTimeTable.PositionChanged += new System.EventHandler(this.bsTimeTable_PositionChanged);
             // 
             // DS_People
             // 
@@ -668,7 +668,6 @@ namespace Cartellino.norroto
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
             this.ctsMnuTimeTable.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.bsTimeTable)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsPeople)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.DS_People)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditBadge.Properties)).EndInit();

@@ -72,10 +72,11 @@ namespace Cartellino.norroto {
         }
         /// <summary>
         /// Same re-entry guard as for the schedule row. Every time is normalised before the per-day
-        /// totals are recomputed from the slots.
+        /// totals are recomputed from the slots. A Commit (AcceptChanges, also of a deleted slot that
+        /// has left the table) changes nothing and is skipped.
         /// </summary>
         void TimeTableDetail_TimeTableDetailRowChanged(object sender, ZenvaLix.DSet_People.TimeTableDetailRowChangeEvent e) {
-            if (m_UpdateTimeTableDet)
+            if (m_UpdateTimeTableDet || e.Action == System.Data.DataRowAction.Commit)
                 return;
             m_UpdateTimeTableDet = true;
             e.Row.Begin = SetayZero(e.Row.Begin);
@@ -184,6 +185,8 @@ namespace Cartellino.norroto {
                 DS_People.Merge(ZenvaLix.db.DbPeople.GetPeople(m_PeopleID));
                 DS_People.AcceptChanges();
                 this.bsPeople.ResumeBinding();
+                // Under Mono the designer's relation DataMember of the slots is dropped while no timetable list exists: given again once the person is loaded.
+                this.bsTimeTableDetail.DataMember = "TimeTableTimeTableDetail";
                 m_CanSave = true;
             }
             catch (Exception ex) {

@@ -120,7 +120,7 @@ public partial class XtraFormPeopleWorkTime : global::DevExpress.XtraEditors.Xtr
             this.comboBoxEditEntanceRoundMode = new DevExpress.XtraEditors.ComboBoxEdit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
             this.panelControl2.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.bsPeople)).BeginInit();
+            // bsPeople takes no BeginInit/EndInit: under Mono its list would wait for EndInit and bsTimeTable would lose its DataMember
             ((System.ComponentModel.ISupportInitialize)(this.DS_People)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateEditValidTo.Properties.VistaTimeProperties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateEditValidTo.Properties)).BeginInit();
@@ -220,7 +220,7 @@ public partial class XtraFormPeopleWorkTime : global::DevExpress.XtraEditors.Xtr
             // 
             this.bsTimeTable.DataMember = "PeopleTimeTable";
             this.bsTimeTable.DataSource = this.bsPeople;
-            this.bsTimeTable.Sort = "ValidFrom DESC";
+            // bsTimeTable.Sort = "ValidFrom DESC" left out: Mono refuses a Sort on a BindingSource not yet bound to its list
             this.bsTimeTable.PositionChanged += new System.EventHandler(this.bsTimeTable_PositionChanged);
             // 
             // dateEditValidFrom
@@ -1219,7 +1219,6 @@ public partial class XtraFormPeopleWorkTime : global::DevExpress.XtraEditors.Xtr
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.XtraFormPeopleWorkTime_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();
             this.panelControl2.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.bsPeople)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.DS_People)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateEditValidTo.Properties.VistaTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateEditValidTo.Properties)).EndInit();
