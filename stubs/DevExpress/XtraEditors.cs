@@ -157,8 +157,29 @@ namespace DevExpress.XtraEditors
         {
             if (SelectedIndexChanged != null) SelectedIndexChanged(this, e);
             OnEditValueChanged(e);
+            WriteChangeFromCode();
         }
         protected virtual void OnEditValueChanged(EventArgs e) { if (EditValueChanged != null) EditValueChanged(this, e); }
+
+        /// <summary>An index set in code while the user is elsewhere reaches the bound SelectedIndex data
+        /// at once (.NET's EndCurrentEdit writes such a change, Mono's does not); an index that only shows
+        /// the bound value (its NullValue for null, -1 out of range) writes nothing.</summary>
+        void WriteChangeFromCode()
+        {
+            if (ContainsFocus) return;
+            foreach (Binding b in DataBindings)
+            {
+                if (b.PropertyName != "SelectedIndex" || b.BindingManagerBase == null || b.BindingManagerBase.Position < 0) continue;
+                object row = b.BindingManagerBase.Current;
+                PropertyDescriptor pd = TypeDescriptor.GetProperties(row).Find(b.BindingMemberInfo.BindingField, true);
+                if (pd == null) continue;
+                object v = pd.GetValue(row);
+                if (v == null || v == DBNull.Value) v = b.NullValue ?? -1;
+                int shown = Convert.ToInt32(v);
+                if (shown < -1 || shown >= box.Items.Count) shown = -1;
+                if (shown != SelectedIndex) b.WriteValue();
+            }
+        }
 
         void SyncItems()
         {

@@ -149,7 +149,23 @@ namespace DevExpress.XtraGrid
         public object DataSource
         {
             get { return dataSource; }
-            set { dataSource = value; Bind(); }
+            set
+            {
+                var bs = dataSource as BindingSource;
+                if (bs != null) bs.ListChanged -= OnSourceListChanged;
+                dataSource = value;
+                bs = value as BindingSource;
+                if (bs != null) bs.ListChanged += OnSourceListChanged;
+                Bind();
+            }
+        }
+
+        /// <summary>Under Mono a BindingSource that follows a relation gets its rows' properties (and can
+        /// add rows) only once its parent has a row: columns and new-item row follow when its list is reset.</summary>
+        void OnSourceListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (built && (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.PropertyDescriptorChanged))
+                Bind();
         }
 
         public BaseView MainView

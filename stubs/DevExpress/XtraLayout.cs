@@ -102,9 +102,8 @@ namespace DevExpress.XtraLayout
                 }
                 else
                 {
-                    int left = Math.Min(item.Location.X + 5, c.Left - 5);
-                    int width = item.TextSize.Width > 0 ? item.TextSize.Width : c.Left - left;
-                    if (left + width > c.Left) left = Math.Max(0, c.Left - width);
+                    // Beside the control, whose place the form may have scaled (AutoScaleMode.Font) unlike the item's.
+                    int left = Math.Max(0, c.Left - item.TextToControlDistance - TextRenderer.MeasureText(item.Text, Font).Width);
                     r = new Rectangle(left, c.Top, c.Left - left, c.Height);
                     flags |= TextFormatFlags.VerticalCenter;
                 }
