@@ -1,23 +1,32 @@
 using System.Windows.Forms;
+using SELLEZO.Classi.DAL.ACCESS;
 
 namespace Cartellino
 {
-    // Minimal for issue 6: issue 3 owns this file (DBConnection, EmailDataPath); issue 6 adds OleDbConnection.
     static class Program
     {
+        /// <summary>
+        /// Stringa di connessione al database DBWorkTime.mdb
+        /// </summary>
         public static string DBConnection
         {
-            get { return SELLEZO.Classi.DAL.ACCESS.AccessConnessione.DBConnectionString(); }
+            get { return AccessConnessione.DBConnectionString(); }
         }
 
-        public static string EmailDataPath = Application.StartupPath + "\\Email";
-
         /// <summary>
-        /// The connection string for EnterpriseLibrary's GenericDatabase (cLoadData): the same database as DBConnection.
+        /// Stringa di connessione per il GenericDatabase di EnterpriseLibrary (cLoadData): lo stesso database
         /// </summary>
         public static string OleDbConnection
         {
             get { return DBConnection; }
+        }
+
+        /// <summary>
+        /// Cartella accanto all'eseguibile in cui arrivano i file dei rilevatori
+        /// </summary>
+        public static string EmailDataPath
+        {
+            get { return Application.StartupPath + "\\EmailData"; }
         }
     }
 }
