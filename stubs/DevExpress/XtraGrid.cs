@@ -165,8 +165,16 @@ namespace DevExpress.XtraGrid
             if (e.ListChangedType == ListChangedType.Reset) ListOfItemType(sender);
             // Under Mono a BindingSource that follows a relation gets its rows' properties (and can add rows)
             // only once its parent has a row: columns and new-item row follow when its list is reset.
-            if (built && (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.PropertyDescriptorChanged))
-                Bind();
+            if (built && initCount == 0 && (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
+                && BindColumns())
+                ShowNewRowBar();
+        }
+
+        void ShowNewRowBar()
+        {
+            var gv = View as GridView;
+            IBindingList bl = List as IBindingList;
+            newRowBar.Visible = gv != null && gv.OptionsBehavior.Editable && gv.OptionsView.NewItemRowPosition != NewItemRowPosition.None && bl != null && bl.AllowNew;
         }
 
         public BaseView MainView
@@ -352,7 +360,7 @@ namespace DevExpress.XtraGrid
             return c.Width;
         }
 
-        void BindColumns()
+        bool BindColumns()
         {
             PropertyDescriptorCollection props = dataSource == null ? null : ListBindingHelper.GetListItemProperties(dataSource);
             bool changed = false;
@@ -364,6 +372,7 @@ namespace DevExpress.XtraGrid
             }
             // Mono binds a column's property only when the data source is set: bind again.
             if (changed && Grid.DataSource != null) { Grid.DataSource = null; Grid.DataSource = dataSource; }
+            return changed;
         }
 
         void ApplyLayout()
@@ -402,8 +411,7 @@ namespace DevExpress.XtraGrid
             Grid.AllowUserToAddRows = false;
             if (gv != null)
             {
-                IBindingList bl = List as IBindingList;
-                newRowBar.Visible = editable && gv.OptionsView.NewItemRowPosition != NewItemRowPosition.None && bl != null && bl.AllowNew;
+                ShowNewRowBar();
                 Grid.ColumnHeadersVisible = gv.OptionsView.ShowColumnHeaders;
                 Grid.AutoSizeColumnsMode = gv.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
                 Grid.AllowUserToOrderColumns = false;
