@@ -298,7 +298,7 @@ namespace DevExpress.XtraGrid
         {
             if (initCount > 0) return;
             // a BindingSource still in its own BeginInit gives its item properties only later
-            if (!built) Bind(); else { BindColumns(); ApplyLayout(); }
+            if (!built) Bind(); else ApplyLayout();
         }
 
         void Bind()
