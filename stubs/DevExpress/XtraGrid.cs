@@ -297,7 +297,6 @@ namespace DevExpress.XtraGrid
         internal void LayoutChanged()
         {
             if (initCount > 0) return;
-            // a BindingSource still in its own BeginInit gives its item properties only later
             if (!built) Bind(); else ApplyLayout();
         }
 
