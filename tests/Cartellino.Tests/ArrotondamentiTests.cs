@@ -10,6 +10,8 @@ using SELLEZO.Classi.Dati;
 using SELLEZO.Classi.Orario;
 using Xunit;
 
+using static Cartellino.Tests.Finestra;
+
 namespace Cartellino.Tests
 {
     /// <summary>
@@ -17,11 +19,6 @@ namespace Cartellino.Tests
     /// </summary>
     public class ArrotondamentiTests : DbFresco
     {
-        static T Campo<T>(Form f, string nome)
-        {
-            return (T)f.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-        }
-
         static DateTime Ora(int g, int h, int m) { return new DateTime(2024, 3, g, h, m, 0); }
 
         /// <summary>Salva le fasce con cDBDatiPerCalcoli e crea i cartellini mancanti; ritorna quello del soggetto.</summary>
@@ -59,22 +56,22 @@ namespace Cartellino.Tests
                 dsFormCalcolo.FasceDataTable t = Campo<dsFormCalcolo>(f, "dsFormCalcolo1").Fasce;
                 Assert.Equal(3, t.Count);
 
-                CaricaTests.Clic(f, "simpleButtonArrotonda_Click");
+                Clic(f, "simpleButtonArrotonda_Click");
                 Assert.Equal(new[] { Ora(4, 8, 0), Ora(4, 13, 0), Ora(5, 8, 15) }, new[] { t[0].Entrata, t[1].Entrata, t[2].Entrata });
                 Assert.Equal(new[] { Ora(4, 12, 0), Ora(4, 18, 15), Ora(5, 12, 0) }, new[] { t[0].Uscita, t[1].Uscita, t[2].Uscita });
                 Assert.Equal(5.25m, t[1].Durata);
                 Assert.Equal("Calcolato", t[2].Calcolo);
 
-                CaricaTests.Clic(f, "simpleButton2_Click");
+                Clic(f, "simpleButton2_Click");
                 Assert.Equal(DialogResult.OK, f.DialogResult);
 
                 // "Carica" sul periodo: nessuna fascia resta da calcolare, "Tutti" le rilegge salvate
                 Campo<DevExpress.XtraEditors.DateEdit>(f, "dateEditPeriodoDal").EditValue = new DateTime(2024, 3, 4);
                 Campo<DevExpress.XtraEditors.DateEdit>(f, "dateEditPeriodoAl").EditValue = new DateTime(2024, 3, 5);
-                CaricaTests.Clic(f, "simpleButton1_Click");
+                Clic(f, "simpleButton1_Click");
                 Assert.Equal(0, t.Count);
                 Campo<DevExpress.XtraEditors.ComboBoxEdit>(f, "comboBoxEdit1").SelectedIndex = 1;
-                CaricaTests.Clic(f, "simpleButton1_Click");
+                Clic(f, "simpleButton1_Click");
                 Assert.Equal(3, t.Count);
                 Assert.Equal(Ora(4, 18, 15), t[1].Uscita);
                 Assert.Equal("Calcolato", t[1].Calcolo);
@@ -103,10 +100,10 @@ namespace Cartellino.Tests
                 dsFormCalcolo.FasceDataTable t = Campo<dsFormCalcolo>(f, "dsFormCalcolo1").Fasce;
                 var vista = Campo<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(f, "bandedGridViewFasce");
                 vista.SetRowCellValue(1, vista.Columns["Calcolo"], "Ignora");
-                CaricaTests.Clic(f, "simpleButtonArrotonda_Click");
+                Clic(f, "simpleButtonArrotonda_Click");
                 Assert.Equal(Ora(4, 7, 53), t[0].Entrata);
                 Assert.Equal("Forza", t[0].Calcolo);
-                CaricaTests.Clic(f, "simpleButton2_Click");
+                Clic(f, "simpleButton2_Click");
                 Assert.Equal(DialogResult.OK, f.DialogResult);
             }
 

@@ -7,6 +7,8 @@ using SELLEZO.Classi;
 using SELLEZO.Classi.DAL.ACCESS;
 using Xunit;
 
+using static Cartellino.Tests.Finestra;
+
 namespace Cartellino.Tests
 {
     /// <summary>
@@ -17,11 +19,6 @@ namespace Cartellino.Tests
         // Program è interno all'assembly: se ne legge la cartella dei file dei rilevatori
         static readonly string EmailDataPath = (string)typeof(FormCaricamentoDati).Assembly
             .GetType("Cartellino.Program").GetProperty("EmailDataPath").GetValue(null);
-
-        internal static void Clic(Form f, string gestore)
-        {
-            f.GetType().GetMethod(gestore, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
-        }
 
         internal static cSoggetto NuovoSoggetto(string cognome, string nome)
         {

@@ -9,6 +9,8 @@ using Xunit;
 using ZenvaLix;
 using ZenvaLix.db;
 
+using static Cartellino.Tests.Finestra;
+
 namespace Cartellino.Tests
 {
     /// <summary>
@@ -24,16 +26,6 @@ namespace Cartellino.Tests
             cDbGenerale.DBFilePath = Path.Combine(Application.StartupPath, "DB", "DBWorkTime.mdb");
             if (cDbCompany.getCompanyLicense().Id == Guid.Empty)
                 cDbCompany.setNewCompanyLicense();
-        }
-
-        static T Campo<T>(object o, string nome)
-        {
-            return (T)o.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        static void Clic(object o, string gestore)
-        {
-            o.GetType().GetMethod(gestore, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { o, EventArgs.Empty });
         }
 
         static string Testo(Form f, string nome) { return Campo<Control>(f, nome).Text; }

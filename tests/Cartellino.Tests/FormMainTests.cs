@@ -12,6 +12,8 @@ using SELLEZO.Classi.Cartellino;
 using SELLEZO.Classi.DAL.ACCESS;
 using Xunit;
 
+using static Cartellino.Tests.Finestra;
+
 namespace Cartellino.Tests
 {
     /// <summary>
@@ -20,16 +22,6 @@ namespace Cartellino.Tests
     /// </summary>
     public class FormMainTests : DbFresco
     {
-        static T Campo<T>(object o, string nome)
-        {
-            return (T)o.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        static void Esegui(object o, string metodo, params object[] argomenti)
-        {
-            o.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, argomenti);
-        }
-
         static FormMain Apri()
         {
             FormMain f = new FormMain();
@@ -78,7 +70,7 @@ namespace Cartellino.Tests
                     w.Close();
                 };
                 timer.Start();
-                Esegui(f, gestore, null, EventArgs.Empty);
+                Chiama(f, gestore, null, EventArgs.Empty);
             }
             Assert.NotNull(ds);
             return (T)ds;
@@ -194,7 +186,7 @@ namespace Cartellino.Tests
                 Campo<ListBoxControl>(f, "listBoxControlElencoSoggetti").SelectedValue = s.Id;
                 Scegli(f, "Aperti", id);
                 Modifica(f, 0, 7, 15);
-                Esegui(f, "calcolaAggiornaToolStripMenuItem_Click", null, EventArgs.Empty);
+                Chiama(f, "calcolaAggiornaToolStripMenuItem_Click", null, EventArgs.Empty);
 
                 dsFormMain.CartellinoRigheDataTable righe = Righe(f);
                 Assert.Null(righe.GetChanges());
@@ -217,7 +209,7 @@ namespace Cartellino.Tests
                 Assert.DoesNotContain(elenco.Items.Cast<cSoggetto>(), x => x.Id == nuovo.Id);
                 elenco.SelectedIndex = elenco.Items.Count - 1;
 
-                Esegui(f, "button1_Click", null, EventArgs.Empty);
+                Chiama(f, "button1_Click", null, EventArgs.Empty);
 
                 Assert.Contains(elenco.Items.Cast<cSoggetto>(), x => x.Id == nuovo.Id);
                 Assert.Equal(0, elenco.SelectedIndex);

@@ -15,9 +15,11 @@ namespace Cartellino.Tests
     /// <summary>Controlli e metodi privati delle finestre, per guidarle senza mostrarle.</summary>
     static class Finestra
     {
-        const BindingFlags Privati = BindingFlags.NonPublic | BindingFlags.Instance;
-        public static T Campo<T>(Form f, string nome) { return (T)f.GetType().GetField(nome, Privati).GetValue(f); }
-        public static object Chiama(Form f, string metodo) { return f.GetType().GetMethod(metodo, Privati).Invoke(f, null); }
+        const BindingFlags Privati = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+        public static T Campo<T>(object o, string nome) { return (T)o.GetType().GetField(nome, Privati).GetValue(o); }
+        public static object Chiama(object o, string metodo, params object[] argomenti) { return o.GetType().GetMethod(metodo, Privati).Invoke(o, argomenti); }
+        /// <summary>Il gestore di un evento, come se lo sollevasse il mittente (la finestra stessa se non è dato).</summary>
+        public static void Clic(object o, string gestore, object sender = null, EventArgs e = null) { Chiama(o, gestore, sender ?? o, e ?? EventArgs.Empty); }
         public static void Carica(Form f) { f.GetType().GetMethod(f.Name + "_Load", Privati).Invoke(f, new object[] { f, EventArgs.Empty }); }
     }
 

@@ -9,6 +9,8 @@ using Xunit;
 using ZenvaLix;
 using ZenvaLix.db;
 
+using static Cartellino.Tests.Finestra;
+
 namespace Cartellino.Tests
 {
     /// <summary>
@@ -47,21 +49,6 @@ namespace Cartellino.Tests
             }
             DbPeople.Update(ds);
             return p;
-        }
-
-        static T Campo<T>(object o, string nome)
-        {
-            return (T)o.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        static object Invoca(object o, string metodo, params object[] argomenti)
-        {
-            return o.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static).Invoke(o, argomenti);
-        }
-
-        static void Clic(object o, string gestore, object sender = null)
-        {
-            Invoca(o, gestore, sender ?? o, EventArgs.Empty);
         }
 
         /// <summary>Types into the named editor as the user does: enters it, writes, and validates it.</summary>
@@ -118,7 +105,7 @@ namespace Cartellino.Tests
                 Digita(f, "textEditSerial", "M01");
                 Digita(f, "textEditFiscalCode", "NREPLA80A41H501X");
                 Digita(f, "textEditBadge", "00042");
-                Assert.True((bool)Invoca(f, "Save"));
+                Assert.True((bool)Chiama(f, "Save"));
                 Assert.Equal(new[] { "Alti Bruno", "Neri Paola" }, Elenco(f));
 
                 var p = DbPeople.GetPeopleData(gamma).People.Select("LastName = 'Neri'").Cast<DSet_People.PeopleRow>().Single();
@@ -126,12 +113,12 @@ namespace Cartellino.Tests
                     new object[] { p.LastName, p.FirstName, p.Serial, p.FiscalCode, p.BadgeId });
 
                 Digita(f, "textEditSerial", "M02");
-                Assert.True((bool)Invoca(f, "Save"));
+                Assert.True((bool)Chiama(f, "Save"));
                 Assert.Equal("M02", DbPeople.GetPeople(p.PeopleId).People[0].Serial);
 
                 // What "Elimina" does once confirmed.
                 Campo<BindingSource>(f, "bsPeople").RemoveCurrent();
-                Assert.True((bool)Invoca(f, "Save"));
+                Assert.True((bool)Chiama(f, "Save"));
                 Assert.Equal(1, DbPeople.GetPeopleData(gamma).People.Count);
                 Assert.Equal(new[] { "Alti Bruno" }, Elenco(f));
             }
@@ -166,7 +153,7 @@ namespace Cartellino.Tests
                 Digita(f, "comboBoxEditStraordinaryValidity", 2);
                 Digita(f, "comboBoxEditStraordinaryValidFrom", 1);
                 Digita(f, "comboBoxEditStraordinaryValidTo", 4);
-                Assert.True((bool)Invoca(f, "Save"));
+                Assert.True((bool)Chiama(f, "Save"));
             }
             var t = (DSet_People.TimeTableRow)Assert.Single(DbPeople.GetPeople(persona).TimeTable);
             Assert.Equal(new DateTime(2024, 1, 1), t.ValidFrom);
@@ -202,7 +189,7 @@ namespace Cartellino.Tests
                 Assert.Equal("08", Campo<TextBox>(f, "textBoxTuesdayHour").Text);
                 Assert.Equal("30", Campo<TextBox>(f, "textBoxTuesdayMinute").Text);
                 Digita(f, "dateEditValidTo", new DateTime(2024, 6, 30));
-                Assert.True((bool)Invoca(f, "Save"));
+                Assert.True((bool)Chiama(f, "Save"));
             }
             DSet_People ds = DbPeople.GetPeople(p.PeopleId);
             Assert.Equal(510, ds.TimeTable[0].TuesdayExpectedMinutes);
@@ -220,7 +207,7 @@ namespace Cartellino.Tests
                 Clic(f, "btnWeekDay_Click", Campo<Button>(f, "buttonMartedi"));
                 Assert.Equal(2, Campo<BindingSource>(f, "bsTimeTableDetail").Count);
                 Campo<CheckBox>(f, "chkHourRange").Checked = true;
-                Assert.True((bool)Invoca(f, "Save"));
+                Assert.True((bool)Chiama(f, "Save"));
             }
             Assert.Empty(DbPeople.GetPeople(p.PeopleId).TimeTableDetail);
         }
@@ -239,7 +226,7 @@ namespace Cartellino.Tests
                 Assert.True(Campo<ToolStripMenuItem>(f, "mnuTimeTable_Delete").Enabled);
                 // What "Elimina orario..." does once confirmed; the next save takes it to the database.
                 orari.RemoveCurrent();
-                Assert.True((bool)Invoca(f, "Save"));
+                Assert.True((bool)Chiama(f, "Save"));
                 Assert.Equal(0, orari.Count);
             }
             Assert.Empty(DbPeople.GetPeople(p.PeopleId).TimeTable);
@@ -250,8 +237,8 @@ namespace Cartellino.Tests
         {
             using (XtraFormPeopleWorkTime f = new XtraFormPeopleWorkTime(Persona(Azienda("Eta"), "Rosa", "Lia").PeopleId, Guid.Empty))
             {
-                Invoca(f, "SetWeekDay", 3);
-                Invoca(f, "SetWeekDay", 8);
+                Chiama(f, "SetWeekDay", 3);
+                Chiama(f, "SetWeekDay", 8);
                 Assert.Equal(3, Campo<int>(f, "m_WeekDay"));
                 Assert.Equal("WeekDay = 3", Campo<BindingSource>(f, "bsTimeTableDetail").Filter);
             }

@@ -11,6 +11,8 @@ using SELLEZO.Classi.DAL.ACCESS;
 using SELLEZO.Classi.Orario;
 using Xunit;
 
+using static Cartellino.Tests.Finestra;
+
 namespace Cartellino.Tests
 {
     /// <summary>La form dei soggetti guidata come dall'utente: controlli impostati, gestori chiamati.</summary>
@@ -21,7 +23,6 @@ namespace Cartellino.Tests
 
         public void Dispose() { f.Dispose(); }
 
-        static T C<T>(Form f, string nome) { return (T)f.GetType().GetField(nome, Privato).GetValue(f); }
         static object Esegui(Form f, string metodo)
         {
             MethodInfo m = f.GetType().GetMethod(metodo, Privato);
@@ -33,7 +34,7 @@ namespace Cartellino.Tests
         {
             f = new xfrmSoggetti();
             Esegui(f, "xfrmSoggetti_Load");
-            ListBox l = C<ListBox>(f, "listBoxSoggetti");
+            ListBox l = Campo<ListBox>(f, "listBoxSoggetti");
             if (s != null) l.SelectedIndex = l.Items.Cast<cSoggetto>().ToList().FindIndex(x => x.Id == s.Id);
             return f;
         }
@@ -43,25 +44,25 @@ namespace Cartellino.Tests
         {
             Apri(null);
             Esegui(f, "buttonNuovo_Click");
-            C<TextBox>(f, "textBoxMatricola").Text = "M01";
-            C<TextBox>(f, "textBoxCognome").Text = "Bruni";
-            C<TextBox>(f, "textBoxNome").Text = "Anna";
-            C<TextBox>(f, "textBoxLuogo").Text = "Pavia";
-            C<TextBox>(f, "textBoxProvincia").Text = "PV";
-            C<DateTimePicker>(f, "dateTimePickerNData").Value = new DateTime(1980, 5, 17);
-            C<DateTimePicker>(f, "dateTimePickerNData").Checked = true;
-            C<ComboBox>(f, "comboBoxSesso").SelectedIndex = 1;
-            C<ComboBox>(f, "comboBoxCittadinanza").SelectedIndex = 0;
-            C<TextBox>(f, "textBoxCodiceFiscale").Text = "BRNNNA80E57G388X";
+            Campo<TextBox>(f, "textBoxMatricola").Text = "M01";
+            Campo<TextBox>(f, "textBoxCognome").Text = "Bruni";
+            Campo<TextBox>(f, "textBoxNome").Text = "Anna";
+            Campo<TextBox>(f, "textBoxLuogo").Text = "Pavia";
+            Campo<TextBox>(f, "textBoxProvincia").Text = "PV";
+            Campo<DateTimePicker>(f, "dateTimePickerNData").Value = new DateTime(1980, 5, 17);
+            Campo<DateTimePicker>(f, "dateTimePickerNData").Checked = true;
+            Campo<ComboBox>(f, "comboBoxSesso").SelectedIndex = 1;
+            Campo<ComboBox>(f, "comboBoxCittadinanza").SelectedIndex = 0;
+            Campo<TextBox>(f, "textBoxCodiceFiscale").Text = "BRNNNA80E57G388X";
             Esegui(f, "buttonSalvaSoggetto_Click");
 
             cSoggetto letto = cDBSoggetto.getElencoSoggetti().Single(x => x.Cognome == "Bruni");
             Assert.Equal(new object[] { "M01", "Anna", "Pavia", "PV", new DateTime(1980, 5, 17), cSoggetto.FEMMINA, cSoggetto.CITTADINANZA_ITALIANA, "BRNNNA80E57G388X" },
                 new object[] { letto.Matricola, letto.Nome, letto.NatoLuogo, letto.NatoProvincia, letto.NatoData, letto.Sesso, letto.Cittadinanza, letto.CodiceFiscale });
-            Assert.Same(C<ListBox>(f, "listBoxSoggetti").SelectedItem, C<ListBox>(f, "listBoxSoggetti").Items.Cast<cSoggetto>().Single(x => x.Id == letto.Id));
+            Assert.Same(Campo<ListBox>(f, "listBoxSoggetti").SelectedItem, Campo<ListBox>(f, "listBoxSoggetti").Items.Cast<cSoggetto>().Single(x => x.Id == letto.Id));
 
-            C<TextBox>(f, "textBoxCognome").Text = "Bruno";
-            C<DateTimePicker>(f, "dateTimePickerNData").Checked = false;
+            Campo<TextBox>(f, "textBoxCognome").Text = "Bruno";
+            Campo<DateTimePicker>(f, "dateTimePickerNData").Checked = false;
             Esegui(f, "buttonSalvaSoggetto_Click");
 
             cSoggetto modificato = cDBSoggetto.getSoggetto(letto.Id);
@@ -75,13 +76,13 @@ namespace Cartellino.Tests
         {
             cSoggetto s = Dati.Soggetto("Badge");
             Apri(s);
-            C<TextBox>(f, "textBoxShortCode").Text = "00042";
-            C<TextBox>(f, "textBoxCode").Text = "ABC00042";
-            C<DateTimePicker>(f, "dateTimePickerBadgeDal").Value = new DateTime(2024, 1, 8, 10, 30, 0);
+            Campo<TextBox>(f, "textBoxShortCode").Text = "00042";
+            Campo<TextBox>(f, "textBoxCode").Text = "ABC00042";
+            Campo<DateTimePicker>(f, "dateTimePickerBadgeDal").Value = new DateTime(2024, 1, 8, 10, 30, 0);
             Esegui(f, "buttonAssegnaBadge_Click");
-            Assert.Equal("00042 : " + new DateTime(2024, 1, 8).ToShortDateString() + " - IN USO", C<ListBox>(f, "listBoxBadge").Text);
+            Assert.Equal("00042 : " + new DateTime(2024, 1, 8).ToShortDateString() + " - IN USO", Campo<ListBox>(f, "listBoxBadge").Text);
 
-            C<DateTimePicker>(f, "dateTimePickerBadgeAl").Value = new DateTime(2024, 3, 31);
+            Campo<DateTimePicker>(f, "dateTimePickerBadgeAl").Value = new DateTime(2024, 3, 31);
             Esegui(f, "buttonTerminaBadge_Click");
 
             cBadge b = Assert.Single(cDBSoggetto.getElencoBadge(s.Id));
@@ -92,11 +93,11 @@ namespace Cartellino.Tests
         public void SecondoBadgeRifiutatoMentreIlPrimoEInUso()
         {
             Apri(Dati.Soggetto("Doppio"));
-            C<TextBox>(f, "textBoxShortCode").Text = "00007";
+            Campo<TextBox>(f, "textBoxShortCode").Text = "00007";
             Esegui(f, "buttonAssegnaBadge_Click");
 
             // il gestore rifiuta con un messaggio quando la lista non e' modificabile
-            Assert.False(((cElencoBadge)C<ListBox>(f, "listBoxBadge").DataSource).Modificabile());
+            Assert.False(((cElencoBadge)Campo<ListBox>(f, "listBoxBadge").DataSource).Modificabile());
         }
 
         [Fact]
@@ -104,23 +105,23 @@ namespace Cartellino.Tests
         {
             cSoggetto s = Dati.Soggetto("Orario");
             Apri(s);
-            C<DateTimePicker>(f, "dateTimePickerOrarioDal").Value = new DateTime(2024, 3, 1);
+            Campo<DateTimePicker>(f, "dateTimePickerOrarioDal").Value = new DateTime(2024, 3, 1);
             Esegui(f, "buttonAggiungiOrario_Click");
             DateTime oggi = DateTime.Today;
             for (int giorno = 0; giorno < 5; giorno++)
             {
-                C<ComboBox>(f, "comboBoxGiorno").SelectedIndex = giorno;
-                var fasce = (dsOrarioFasce.tbFasceDataTable)C<DataGridView>(f, "dataGridViewFasce").DataSource;
+                Campo<ComboBox>(f, "comboBoxGiorno").SelectedIndex = giorno;
+                var fasce = (dsOrarioFasce.tbFasceDataTable)Campo<DataGridView>(f, "dataGridViewFasce").DataSource;
                 fasce.AddtbFasceRow(oggi.AddHours(8), oggi.AddHours(12), oggi, oggi.AddMinutes(10), oggi, oggi);
                 fasce.AddtbFasceRow(oggi.AddHours(13), oggi.AddHours(17), oggi, oggi, oggi, oggi);
             }
-            C<ComboBox>(f, "comboBoxEntrate").SelectedIndex = 0;
-            C<NumericUpDown>(f, "numericEntrate").Value = 15;
-            C<ComboBox>(f, "comboBoxUscite").SelectedIndex = 1;
-            C<NumericUpDown>(f, "numericUscite").Value = 15;
-            C<NumericUpDown>(f, "numericPausaPranzo").Value = 60;
+            Campo<ComboBox>(f, "comboBoxEntrate").SelectedIndex = 0;
+            Campo<NumericUpDown>(f, "numericEntrate").Value = 15;
+            Campo<ComboBox>(f, "comboBoxUscite").SelectedIndex = 1;
+            Campo<NumericUpDown>(f, "numericUscite").Value = 15;
+            Campo<NumericUpDown>(f, "numericPausaPranzo").Value = 60;
             Assert.Equal("OK", Esegui(f, "SalvaOrario"));
-            Assert.Equal("Ore previste: " + 8m.ToString("0.00"), C<Label>(f, "labelOrePreviste").Text);
+            Assert.Equal("Ore previste: " + 8m.ToString("0.00"), Campo<Label>(f, "labelOrePreviste").Text);
 
             cOrario o = Assert.Single(cDBOrario.getElencoOrari(s.Id));
             Assert.Equal(new DateTime(2024, 3, 1), o.Dal);
@@ -149,16 +150,16 @@ namespace Cartellino.Tests
         {
             cSoggetto s = Dati.Soggetto("Fine");
             Apri(s);
-            C<DateTimePicker>(f, "dateTimePickerOrarioDal").Value = new DateTime(2024, 1, 1);
+            Campo<DateTimePicker>(f, "dateTimePickerOrarioDal").Value = new DateTime(2024, 1, 1);
             Esegui(f, "buttonAggiungiOrario_Click");
-            Assert.False(((cOrarioElenco)C<ListBox>(f, "listBoxOrari").DataSource).Modificabile());
+            Assert.False(((cOrarioElenco)Campo<ListBox>(f, "listBoxOrari").DataSource).Modificabile());
 
-            C<DateTimePicker>(f, "dateTimePickerOrarioAl").Value = new DateTime(2024, 2, 29);
+            Campo<DateTimePicker>(f, "dateTimePickerOrarioAl").Value = new DateTime(2024, 2, 29);
             Esegui(f, "buttonTerminaOrario_Click");
 
             Assert.Equal(new DateTime(2024, 2, 29), Assert.Single(cDBOrario.getElencoOrari(s.Id)).Al);
-            Assert.True(((cOrarioElenco)C<ListBox>(f, "listBoxOrari").DataSource).Modificabile());
-            Assert.Equal(new DateTime(2024, 3, 1), C<DateTimePicker>(f, "dateTimePickerOrarioDal").Value);
+            Assert.True(((cOrarioElenco)Campo<ListBox>(f, "listBoxOrari").DataSource).Modificabile());
+            Assert.Equal(new DateTime(2024, 3, 1), Campo<DateTimePicker>(f, "dateTimePickerOrarioDal").Value);
         }
 
         [Fact]
@@ -167,12 +168,12 @@ namespace Cartellino.Tests
             cSoggetto s = Dati.Soggetto("Incompleta");
             Apri(s);
             Esegui(f, "buttonAggiungiOrario_Click");
-            C<ComboBox>(f, "comboBoxGiorno").SelectedIndex = 2;
+            Campo<ComboBox>(f, "comboBoxGiorno").SelectedIndex = 2;
             Esegui(f, "buttonNuovaFascia_Click");
-            C<ComboBox>(f, "comboBoxGiorno").SelectedIndex = 0;
+            Campo<ComboBox>(f, "comboBoxGiorno").SelectedIndex = 0;
 
             Assert.Equal("Mercoledì: KO - Manca un entrata o un uscita", Esegui(f, "SalvaOrario"));
-            Assert.Equal(2, C<ComboBox>(f, "comboBoxGiorno").SelectedIndex);
+            Assert.Equal(2, Campo<ComboBox>(f, "comboBoxGiorno").SelectedIndex);
             Assert.Equal(0, Assert.Single(cDBOrario.getElencoOrari(s.Id)).Dettaglio.Mercoledi.TabFasce.Count);
         }
     }

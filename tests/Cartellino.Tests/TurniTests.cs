@@ -16,6 +16,8 @@ using OBRETIX.Turni.DAL.ACCESS;
 using SELLEZO.Classi.Orario;
 using Xunit;
 
+using static Cartellino.Tests.Finestra;
+
 namespace Cartellino.Tests
 {
     /// <summary>Turni e giustificativi salvati con il codice del programma; campi e gestori privati delle maschere.</summary>
@@ -47,16 +49,6 @@ namespace Cartellino.Tests
             cn.Close();
         }
 
-        public static T Campo<T>(object f, string nome)
-        {
-            return (T)f.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-        }
-
-        public static void Chiama(object f, string gestore, object sender = null, EventArgs e = null)
-        {
-            f.GetType().GetMethod(gestore, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { sender, e ?? EventArgs.Empty });
-        }
-
         public static int Indice(Form f, string combo) { return Campo<ComboBoxEdit>(f, combo).SelectedIndex; }
     }
 
@@ -69,10 +61,10 @@ namespace Cartellino.Tests
             TurniDati.Turno("X1", true);
             using (FormTurniDefinizione f = new FormTurniDefinizione())
             {
-                LookUpEdit elenco = TurniDati.Campo<LookUpEdit>(f, "lookUpEditElencoTurni");
+                LookUpEdit elenco = Campo<LookUpEdit>(f, "lookUpEditElencoTurni");
                 Assert.Contains("A1 - Turno A1", elenco.Items.Cast<string>());
                 Assert.DoesNotContain("X1 - Turno X1", elenco.Items.Cast<string>());
-                Assert.False(TurniDati.Campo<SimpleButton>(f, "simpleButtonSalva").Enabled);
+                Assert.False(Campo<SimpleButton>(f, "simpleButtonSalva").Enabled);
 
                 // "Nuovo..." apre FormTurniEdit modale: la si compila e conferma dal suo ciclo di messaggi.
                 int giri = 0;
@@ -82,13 +74,13 @@ namespace Cartellino.Tests
                     FormTurniEdit edit = Application.OpenForms.OfType<FormTurniEdit>().FirstOrDefault();
                     if (edit == null) { if (++giri > 100) timer.Stop(); return; }
                     timer.Stop();
-                    TurniDati.Campo<TextBox>(edit, "textBoxSigla").Text = "N1";
-                    TurniDati.Campo<TextBox>(edit, "textBoxDescrizione").Text = "Notte";
-                    TurniDati.Chiama(edit, "buttonOK_Click");
+                    Campo<TextBox>(edit, "textBoxSigla").Text = "N1";
+                    Campo<TextBox>(edit, "textBoxDescrizione").Text = "Notte";
+                    Clic(edit, "buttonOK_Click");
                     if (edit.Visible) edit.Close();
                 };
                 timer.Start();
-                TurniDati.Chiama(f, "simpleButton2_Click");
+                Clic(f, "simpleButton2_Click");
                 timer.Dispose();
                 Assert.Contains("N1 - Notte", elenco.Items.Cast<string>());
             }
@@ -101,18 +93,18 @@ namespace Cartellino.Tests
             cTurno t = TurniDati.Turno("S1");
             using (FormTurniDefinizione f = new FormTurniDefinizione())
             {
-                TurniDati.Campo<LookUpEdit>(f, "lookUpEditElencoTurni").EditValue = t.dbId;
-                Assert.True(TurniDati.Campo<XtraTabControl>(f, "xtraTabControlSettimana").Enabled);
+                Campo<LookUpEdit>(f, "lookUpEditElencoTurni").EditValue = t.dbId;
+                Assert.True(Campo<XtraTabControl>(f, "xtraTabControlSettimana").Enabled);
                 Assert.Equal(2, TurniDati.Indice(f, "comboBoxEditEntAnt"));     // 10 min.
                 Assert.Equal(1, TurniDati.Indice(f, "comboBoxEditEntArr"));     // al valore superiore
                 Assert.Equal(2, TurniDati.Indice(f, "comboBoxEditEntArrMin"));  // 15 min.
                 Assert.Equal(2, TurniDati.Indice(f, "comboBoxEditUscArr"));     // al valore inferiore
-                Assert.True(TurniDati.Campo<CheckEdit>(f, "checkEditPP").Checked);
+                Assert.True(Campo<CheckEdit>(f, "checkEditPP").Checked);
                 Assert.Equal(1, TurniDati.Indice(f, "comboBoxEditPausaPranzo")); // 30 min.
                 Assert.Equal(2, TurniDati.Indice(f, "comboBoxEditStrArr"));     // compreso tra
                 Assert.Equal(2, TurniDati.Indice(f, "comboBoxEditStrMin"));     // 30 min.
                 Assert.Equal(5, TurniDati.Indice(f, "comboBoxEditStrMax"));     // 2 ore
-                cTurnoFascia lunedi = (cTurnoFascia)Assert.Single(TurniDati.Campo<BindingSource>(f, "cTurnoFasceBindingSource").List);
+                cTurnoFascia lunedi = (cTurnoFascia)Assert.Single(Campo<BindingSource>(f, "cTurnoFasceBindingSource").List);
                 Assert.Equal("Lu:08.00-12.00", lunedi.Sigla);
             }
         }
@@ -123,30 +115,30 @@ namespace Cartellino.Tests
             cTurno t = TurniDati.Turno("F1");
             using (FormTurniDefinizione f = new FormTurniDefinizione())
             {
-                TurniDati.Campo<LookUpEdit>(f, "lookUpEditElencoTurni").EditValue = t.dbId;
-                TurniDati.Campo<XtraTabControl>(f, "xtraTabControlSettimana").SelectedTabPageIndex = 2;
-                BindingSource fasce = TurniDati.Campo<BindingSource>(f, "cTurnoFasceBindingSource");
-                GridView vista = TurniDati.Campo<GridView>(f, "gridView1");
+                Campo<LookUpEdit>(f, "lookUpEditElencoTurni").EditValue = t.dbId;
+                Campo<XtraTabControl>(f, "xtraTabControlSettimana").SelectedTabPageIndex = 2;
+                BindingSource fasce = Campo<BindingSource>(f, "cTurnoFasceBindingSource");
+                GridView vista = Campo<GridView>(f, "gridView1");
                 cTurnoFascia nuova = (cTurnoFascia)fasce.AddNew();
                 Assert.Equal(DayOfWeek.Wednesday, nuova.Giorno);
                 int riga = fasce.IndexOf(nuova);
                 vista.SetRowCellValue(riga, vista.Columns["DInizio"], new DateTime(2007, 1, 1, 9, 5, 0));
                 vista.SetRowCellValue(riga, vista.Columns["DFine"], new DateTime(2007, 1, 1, 13, 30, 0));
-                TurniDati.Chiama(f, "gridView1_ValidateRow", vista, new ValidateRowEventArgs(riga, nuova));
+                Clic(f, "gridView1_ValidateRow", vista, new ValidateRowEventArgs(riga, nuova));
                 Assert.Equal("Me:09.05-13.30", nuova.Sigla);
-                TurniDati.Campo<ComboBoxEdit>(f, "comboBoxEditEntAnt").SelectedIndex = 5;
-                TurniDati.Campo<ComboBoxEdit>(f, "comboBoxEditStrMin").SelectedIndex = 3;
-                TurniDati.Campo<ComboBoxEdit>(f, "comboBoxEditStrMax").SelectedIndex = 9;
-                TurniDati.Chiama(f, "simpleButtonSalva_Click");
+                Campo<ComboBoxEdit>(f, "comboBoxEditEntAnt").SelectedIndex = 5;
+                Campo<ComboBoxEdit>(f, "comboBoxEditStrMin").SelectedIndex = 3;
+                Campo<ComboBoxEdit>(f, "comboBoxEditStrMax").SelectedIndex = 9;
+                Clic(f, "simpleButtonSalva_Click");
             }
             using (FormTurniDefinizione f = new FormTurniDefinizione())
             {
-                TurniDati.Campo<LookUpEdit>(f, "lookUpEditElencoTurni").EditValue = t.dbId;
+                Campo<LookUpEdit>(f, "lookUpEditElencoTurni").EditValue = t.dbId;
                 Assert.Equal(5, TurniDati.Indice(f, "comboBoxEditEntAnt"));     // 30 min.
                 Assert.Equal(3, TurniDati.Indice(f, "comboBoxEditStrMin"));     // 45 min.
                 Assert.Equal(9, TurniDati.Indice(f, "comboBoxEditStrMax"));     // 3 ore
-                TurniDati.Campo<XtraTabControl>(f, "xtraTabControlSettimana").SelectedTabPageIndex = 2;
-                cTurnoFascia letta = (cTurnoFascia)Assert.Single(TurniDati.Campo<BindingSource>(f, "cTurnoFasceBindingSource").List);
+                Campo<XtraTabControl>(f, "xtraTabControlSettimana").SelectedTabPageIndex = 2;
+                cTurnoFascia letta = (cTurnoFascia)Assert.Single(Campo<BindingSource>(f, "cTurnoFasceBindingSource").List);
                 Assert.Equal("Me:09.05-13.30", letta.Sigla);
                 Assert.Equal(new DateTime(2007, 1, 1, 13, 30, 0), letta.DFine);
             }
@@ -160,28 +152,28 @@ namespace Cartellino.Tests
         {
             using (FormAssegna f = new FormAssegna())
             {
-                TurniDati.Campo<TextEdit>(f, "textEditAnno").Text = "2024";
-                TurniDati.Campo<ComboBoxEdit>(f, "comboBoxEditMese").SelectedIndex = 1;
-                TurniDati.Chiama(f, "simpleButton1_Click");
-                var primo = TurniDati.Campo<DevExpress.XtraGrid.Views.BandedGrid.GridBand>(f, "gridBand01D");
+                Campo<TextEdit>(f, "textEditAnno").Text = "2024";
+                Campo<ComboBoxEdit>(f, "comboBoxEditMese").SelectedIndex = 1;
+                Clic(f, "simpleButton1_Click");
+                var primo = Campo<DevExpress.XtraGrid.Views.BandedGrid.GridBand>(f, "gridBand01D");
                 Assert.Equal(new DateTime(2024, 2, 1).ToShortDateString(), primo.Caption);
                 Assert.Equal(DayOfWeek.Thursday, primo.Tag);
-                Assert.Equal("Giovedi", TurniDati.Campo<DevExpress.XtraGrid.Views.BandedGrid.GridBand>(f, "gridBand01G").Caption);
-                Assert.True(TurniDati.Campo<DevExpress.XtraGrid.Views.BandedGrid.GridBand>(f, "gridBand29D").Visible);
-                Assert.False(TurniDati.Campo<DevExpress.XtraGrid.Views.BandedGrid.GridBand>(f, "gridBand30D").Visible);
-                Assert.False(TurniDati.Campo<DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn>(f, "colG31").Visible);
+                Assert.Equal("Giovedi", Campo<DevExpress.XtraGrid.Views.BandedGrid.GridBand>(f, "gridBand01G").Caption);
+                Assert.True(Campo<DevExpress.XtraGrid.Views.BandedGrid.GridBand>(f, "gridBand29D").Visible);
+                Assert.False(Campo<DevExpress.XtraGrid.Views.BandedGrid.GridBand>(f, "gridBand30D").Visible);
+                Assert.False(Campo<DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn>(f, "colG31").Visible);
 
-                TurniDati.Campo<ComboBoxEdit>(f, "comboBoxEditMese").SelectedIndex = 2;
-                TurniDati.Chiama(f, "simpleButton1_Click");
-                Assert.True(TurniDati.Campo<DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn>(f, "colG31").Visible);
-                Assert.Equal("Domenica", TurniDati.Campo<DevExpress.XtraGrid.Views.BandedGrid.GridBand>(f, "gridBand31G").Caption);
+                Campo<ComboBoxEdit>(f, "comboBoxEditMese").SelectedIndex = 2;
+                Clic(f, "simpleButton1_Click");
+                Assert.True(Campo<DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn>(f, "colG31").Visible);
+                Assert.Equal("Domenica", Campo<DevExpress.XtraGrid.Views.BandedGrid.GridBand>(f, "gridBand31G").Caption);
             }
         }
 
         /// <summary>Apre il popup sulla cella del giorno nella prima riga, come il pulsante della cella.</summary>
         static PopupContainerEdit ApriPopup(FormAssegna f, string colonna)
         {
-            DataGridView g = TurniDati.Campo<GridControl>(f, "gridControl1").Controls.OfType<DataGridView>().Single();
+            DataGridView g = Campo<GridControl>(f, "gridControl1").Controls.OfType<DataGridView>().Single();
             g.CurrentCell = g.Rows[0].Cells[colonna];
             g.BeginEdit(true);
             PopupContainerEdit editor = (PopupContainerEdit)g.EditingControl;
@@ -198,25 +190,25 @@ namespace Cartellino.Tests
             using (FormAssegna f = new FormAssegna())
             {
                 f.Show();
-                TurniDati.Campo<TextEdit>(f, "textEditAnno").Text = "2024";
-                TurniDati.Campo<ComboBoxEdit>(f, "comboBoxEditMese").SelectedIndex = 1;
-                TurniDati.Chiama(f, "simpleButton1_Click");
-                TurniDati.Campo<LookUpEdit>(f, "lookUpEditElencoTurni").EditValue = t.dbId;
-                cPianificazioneMensile riga = (cPianificazioneMensile)TurniDati.Campo<BindingSource>(f, "bindingSourceAssegnazione")[0];
+                Campo<TextEdit>(f, "textEditAnno").Text = "2024";
+                Campo<ComboBoxEdit>(f, "comboBoxEditMese").SelectedIndex = 1;
+                Clic(f, "simpleButton1_Click");
+                Campo<LookUpEdit>(f, "lookUpEditElencoTurni").EditValue = t.dbId;
+                cPianificazioneMensile riga = (cPianificazioneMensile)Campo<BindingSource>(f, "bindingSourceAssegnazione")[0];
 
                 ApriPopup(f, "colG06");   // martedi 6 febbraio 2024
-                ListBoxControl turni = TurniDati.Campo<ListBoxControl>(f, "listBoxControlTurni");
+                ListBoxControl turni = Campo<ListBoxControl>(f, "listBoxControlTurni");
                 Assert.Equal("Ma:14.00-18.00", ((cTurnoFascia)Assert.Single((cTurnoFasce)turni.DataSource)).Sigla);
-                ListBoxControl assenze = TurniDati.Campo<ListBoxControl>(f, "listBoxControlAssenze");
+                ListBoxControl assenze = Campo<ListBoxControl>(f, "listBoxControlAssenze");
                 Assert.Equal(new[] { "FER - Ferie", "MAL - Malattia" }, assenze.Items.Cast<object>().Select(assenze.GetItemText));
                 turni.SelectedIndex = 0;
-                TurniDati.Chiama(f, "listBoxControlTurni_DoubleClick", turni);
+                Clic(f, "listBoxControlTurni_DoubleClick", turni);
                 Assert.Equal("Ma:14.00-18.00", riga.G06);
                 Assert.Equal(t.dbId, riga.IdTurno06);
 
                 ApriPopup(f, "colG07");
                 assenze.SelectedIndex = 1;
-                TurniDati.Chiama(f, "listBoxControlAssenze_DoubleClick", assenze);
+                Clic(f, "listBoxControlAssenze_DoubleClick", assenze);
                 Assert.Equal("MAL", riga.G07);
                 Assert.Equal(Guid.Empty, riga.IdTurno07);
                 f.Close();
