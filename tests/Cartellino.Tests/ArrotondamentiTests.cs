@@ -35,7 +35,7 @@ namespace Cartellino.Tests
         [Fact]
         public void Calcola_arrotonda_all_orario_e_Salva_scrive_fasce_e_righe()
         {
-            cSoggetto s = CaricaTests.NuovoSoggetto("Verdi", "Carla");
+            cSoggetto s = Dati.Soggetto("Verdi", "Carla");
             // entrate arrotondate ai 15 minuti successivi, uscite ai precedenti; 8 ore lun-mar,
             // straordinario fra 30 e 120 minuti
             cOrario o = new cOrario(s.Id, true);
@@ -91,7 +91,7 @@ namespace Cartellino.Tests
         [Fact]
         public void Senza_orario_Calcola_forza_le_letture_e_Ignora_resta_fuori_dal_cartellino()
         {
-            cSoggetto s = CaricaTests.NuovoSoggetto("Neri", "Dario");
+            cSoggetto s = Dati.Soggetto("Neri", "Dario");
             cCartellino c = Fasce(s, Ora(4, 7, 53), Ora(4, 12, 7), Ora(5, 8, 0), Ora(5, 12, 0));
 
             using (FormCalcolaCartellino f = new FormCalcolaCartellino(c))

@@ -20,15 +20,6 @@ namespace Cartellino.Tests
         static readonly string EmailDataPath = (string)typeof(FormCaricamentoDati).Assembly
             .GetType("Cartellino.Program").GetProperty("EmailDataPath").GetValue(null);
 
-        internal static cSoggetto NuovoSoggetto(string cognome, string nome)
-        {
-            cSoggetto s = new cSoggetto();
-            s.Cognome = cognome;
-            s.Nome = nome;
-            Assert.True(cDBSoggetto.Update(s));
-            return s;
-        }
-
         static void Badge(cSoggetto s, string codice, DateTime dal, DateTime? al)
         {
             Assert.True(cDBBadge.Update(new cBadge { IsNew = true, IdSoggetto = s.Id, ShortCode = codice, Code = codice, Dal = dal, Al = al }));
@@ -38,8 +29,8 @@ namespace Cartellino.Tests
         public void CaricaDati_fasce_assegnate_per_badge_e_data_salvate_con_cartellini()
         {
             // il badge B1 passa da Rossi (fino al 1/3 compreso) a Bianchi (dal 4/3, senza fine)
-            cSoggetto rossi = NuovoSoggetto("Rossi", "Anna");
-            cSoggetto bianchi = NuovoSoggetto("Bianchi", "Bruno");
+            cSoggetto rossi = Dati.Soggetto("Rossi", "Anna");
+            cSoggetto bianchi = Dati.Soggetto("Bianchi", "Bruno");
             Badge(rossi, "B1", new DateTime(2024, 1, 1), new DateTime(2024, 3, 1));
             Badge(bianchi, "B1", new DateTime(2024, 3, 4), null);
 

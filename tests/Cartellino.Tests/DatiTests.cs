@@ -15,9 +15,9 @@ namespace Cartellino.Tests
     /// <summary>Soggetti salvati con il codice del programma, per i test sui dati.</summary>
     static class Dati
     {
-        public static cSoggetto Soggetto(string cognome)
+        public static cSoggetto Soggetto(string cognome, string nome = "Mario")
         {
-            cSoggetto s = new cSoggetto { Cognome = cognome, Nome = "Mario" };
+            cSoggetto s = new cSoggetto { Cognome = cognome, Nome = nome };
             Assert.True(cDBSoggetto.Update(s));
             return s;
         }

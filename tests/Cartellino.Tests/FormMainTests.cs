@@ -94,10 +94,10 @@ namespace Cartellino.Tests
         [Fact]
         public void Apre_con_i_soggetti_con_cartellino_e_mostra_il_primo_con_i_suoi_cartellini()
         {
-            cSoggetto primo = CaricaTests.NuovoSoggetto("Abati", "Anna");
+            cSoggetto primo = Dati.Soggetto("Abati", "Anna");
             Guid marzo = Cartellino(primo, 202303), aprile = Cartellino(primo, 202304), chiuso = Cartellino(primo, 202212);
-            cSoggetto senza = CaricaTests.NuovoSoggetto("Abbadia", "Bruno");
-            cSoggetto soloChiusi = CaricaTests.NuovoSoggetto("Abbo", "Carlo");
+            cSoggetto senza = Dati.Soggetto("Abbadia", "Bruno");
+            cSoggetto soloChiusi = Dati.Soggetto("Abbo", "Carlo");
             Cartellino(soloChiusi, 202212);
             Chiudi(202212);
 
@@ -128,7 +128,7 @@ namespace Cartellino.Tests
         [Fact]
         public void Scegliere_un_cartellino_ne_carica_le_righe_nella_griglia()
         {
-            cSoggetto s = CaricaTests.NuovoSoggetto("Bassi", "Dora");
+            cSoggetto s = Dati.Soggetto("Bassi", "Dora");
             Guid id = Cartellino(s, 202402);
 
             using (FormMain f = Apri())
@@ -148,7 +148,7 @@ namespace Cartellino.Tests
         [Fact]
         public void Le_modifiche_si_salvano_cambiando_cartellino_o_soggetto()
         {
-            cSoggetto s = CaricaTests.NuovoSoggetto("Conti", "Elio"), altro = CaricaTests.NuovoSoggetto("Corsi", "Fabio");
+            cSoggetto s = Dati.Soggetto("Conti", "Elio"), altro = Dati.Soggetto("Corsi", "Fabio");
             Guid maggio = Cartellino(s, 202405), giugno = Cartellino(s, 202406);
             Cartellino(altro, 202405);
 
@@ -178,7 +178,7 @@ namespace Cartellino.Tests
         [Fact]
         public void Calcola_Aggiorna_controlla_salva_e_ricarica_il_cartellino()
         {
-            cSoggetto s = CaricaTests.NuovoSoggetto("Dini", "Gino");
+            cSoggetto s = Dati.Soggetto("Dini", "Gino");
             Guid id = Cartellino(s, 202407);
 
             using (FormMain f = Apri())
@@ -200,10 +200,10 @@ namespace Cartellino.Tests
         [Fact]
         public void Aggiorna_ricostruisce_l_elenco_dei_soggetti()
         {
-            Cartellino(CaricaTests.NuovoSoggetto("Esposito", "Ivo"), 202408);
+            Cartellino(Dati.Soggetto("Esposito", "Ivo"), 202408);
             using (FormMain f = Apri())
             {
-                cSoggetto nuovo = CaricaTests.NuovoSoggetto("Zanetti", "Luca");
+                cSoggetto nuovo = Dati.Soggetto("Zanetti", "Luca");
                 Cartellino(nuovo, 202408);
                 ListBoxControl elenco = Campo<ListBoxControl>(f, "listBoxControlElencoSoggetti");
                 Assert.DoesNotContain(elenco.Items.Cast<cSoggetto>(), x => x.Id == nuovo.Id);
