@@ -1100,7 +1100,7 @@ namespace Cartellino
                     // The date is cut to its day part, so a time portion in Data never reaches the
                     // stored row.
                     oRiga = new SELLEZO.Classi.Cartellino.cCartellinoRiga(oRec.IdCartellino, oRec.Tipo, oRec.Data.Date);
-                    // OrePreviste is not copied here, whereas getObjectFromRow copies it.
+                    oRiga.OrePreviste = oRec.OrePreviste;
                     oRiga.Ordinario = oRec.Ordinario;
                     oRiga.Straordinario = oRec.Straordinario;
                     // A band is written only when both its entry and its exit are present. A lone
@@ -1161,6 +1161,7 @@ namespace Cartellino
                         oRiga.Assenza.Sigla = null;
                         oRiga.Assenza.Descrizione = null;
                     }
+                    oRiga.CheckMe();
                     bAggiornatoCartellino = SELLEZO.Classi.DAL.ACCESS.cDBCartellino.UpdateRigaCartellino(oRiga);
                 }
             }
@@ -1192,8 +1193,7 @@ namespace Cartellino
 
         /// <summary>
         /// Builds a row object from a grid row with the same rules as UpdateCartellinoData: a band
-        /// needs both of its times, and absence hours need a reason. Unlike that method, it also
-        /// copies OrePreviste.
+        /// needs both of its times, and absence hours need a reason. It also copies OrePreviste.
         /// </summary>
         private SELLEZO.Classi.Cartellino.cCartellinoRiga getObjectFromRow(dsFormMain.CartellinoRigheRow oRiga)
         {

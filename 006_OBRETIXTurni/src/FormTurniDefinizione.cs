@@ -80,6 +80,8 @@ namespace OBRETIX.Turni
         {
             if (this.lookUpEditElencoTurni.EditValue != null)
             {
+                // Back to Lunedi while the shift being left is still current, so the slots shown go back to it.
+                this.xtraTabControlSettimana.SelectedTabPageIndex = 0;
                 this.setTurnoCorrente((Guid)this.lookUpEditElencoTurni.EditValue);
                 ObjectToForm();
             }

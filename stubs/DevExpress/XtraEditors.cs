@@ -242,6 +242,14 @@ namespace DevExpress.XtraEditors
         }
 
         public override string Text { get { return box.Text; } set { EditValue = value; } }
+
+        /// <summary>Mono validates every child of a closing form, disabled ones too: a disabled editor,
+        /// which never takes the focus and so is never validated on Windows, is skipped, so that its
+        /// binding does not write an index it only shows (-1) and cancel the closing.</summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            if (Enabled) base.OnValidating(e);
+        }
     }
 
     /// <summary>Date editor over a DateTimePicker; its check box stands for a null EditValue.</summary>

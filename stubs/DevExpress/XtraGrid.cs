@@ -467,24 +467,25 @@ namespace DevExpress.XtraGrid
             value = null;
             var dc = cell.OwningColumn as DxColumn;
             if (dc == null || cell.RowIndex < 0) return false;
-            editRow = cell.RowIndex; editChanged = true;
             object item = cell.RowIndex < Grid.Rows.Count ? Grid.Rows[cell.RowIndex].DataBoundItem : null;
             object nullValue = item is DataRowView || item == null ? (object)DBNull.Value : null;
             PropertyDescriptor pd = Property(dc.Column.FieldName);
             Type type = pd != null ? pd.PropertyType : cell.ValueType ?? typeof(object);
             object old = item != null && pd != null ? pd.GetValue(item) : null;
-            if (dc.Column.ColumnEdit != null && dc.Column.ColumnEdit.ParseCell(text, old, type, nullValue, out value)) return true;
-            if (string.IsNullOrEmpty(text))
+            bool parsed = dc.Column.ColumnEdit != null && dc.Column.ColumnEdit.ParseCell(text, old, type, nullValue, out value);
+            if (!parsed && string.IsNullOrEmpty(text))
             {
                 bool plainValueType = type.IsValueType && Nullable.GetUnderlyingType(type) == null;
                 value = plainValueType && nullValue == null ? old : nullValue;
-                return true;
+                parsed = true;
             }
-            return false;
+            // As in DevExpress, only a value that actually changes marks its row changed.
+            if (parsed && !Equals(old, value)) { editRow = cell.RowIndex; editChanged = true; }
+            return parsed;
         }
 
         /// <summary>Leaving an edited cell: ValidateRow, then the row's DataRowView is ended so that
-        /// DataTable.GetChanges sees the edit at once (a new row is ended when the row is left).</summary>
+        /// DataTable.GetChanges sees the edit at once (a new row stays in edit until it is left: EndNewRow).</summary>
         void OnCellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             if (!editChanged || e.RowIndex != editRow) return;
@@ -493,9 +494,41 @@ namespace DevExpress.XtraGrid
             if (view != null) view.RaiseValidateRow(e.RowIndex);
             CurrencyManager cm = Manager;
             var drv = GetItem(e.RowIndex) as DataRowView;
-            if (cm != null && cm.Position == e.RowIndex) cm.EndCurrentEdit();
-            else if (drv != null && drv.IsEdit) drv.EndEdit();
+            if (drv == null || !drv.IsNew)
+            {
+                if (cm != null && cm.Position == e.RowIndex) cm.EndCurrentEdit();
+                else if (drv != null && drv.IsEdit) drv.EndEdit();
+            }
             if (e.RowIndex < Grid.Rows.Count) Grid.InvalidateRow(e.RowIndex);
+        }
+
+        /// <summary>Ends the new row before the focus leaves it, as DevExpress does: a row that is still
+        /// invalid shows its error on the row and keeps the focus (false).</summary>
+        internal bool EndNewRow(int row)
+        {
+            var drv = GetItem(row) as DataRowView;
+            if (drv == null || !drv.IsNew) return true;
+            try
+            {
+                CurrencyManager cm = Manager;
+                if (cm != null && cm.Position == row) cm.EndCurrentEdit();
+                else drv.EndEdit();
+            }
+            catch (DataException ex)
+            {
+                Grid.Rows[row].ErrorText = ex.Message;
+                return false;
+            }
+            if (row < Grid.Rows.Count) Grid.Rows[row].ErrorText = "";
+            // Mono's DataView announces the ended row as added once more, and its DataGridView adds a
+            // second row for it: the rows are rebuilt from the list.
+            if (Grid.Rows.Count > List.Count)
+            {
+                var bs = dataSource as BindingSource;
+                if (bs != null) bs.ResetBindings(false);
+                else Manager.Refresh();
+            }
+            return true;
         }
 
         /// <summary>The new-item row: adds an item through the data source's AddNew (a BindingSource
@@ -504,7 +537,7 @@ namespace DevExpress.XtraGrid
         {
             if (Grid.IsCurrentCellInEditMode && !Grid.EndEdit()) return;
             CurrencyManager cm = Manager;
-            if (cm == null) return;
+            if (cm == null || !EndNewRow(cm.Position)) return;
             cm.EndCurrentEdit();
             cm.AddNew();
             int row = cm.Position;
@@ -574,6 +607,16 @@ namespace DevExpress.XtraGrid
             SelectionMode = DataGridViewSelectionMode.CellSelect;
             BackgroundColor = SystemColors.Window;
         }
+
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            if (CurrentCell != null && rowIndex != CurrentCell.RowIndex)
+            {
+                if (IsCurrentCellInEditMode && !EndEdit()) return false;
+                if (CurrentCell != null && !Owner.EndNewRow(CurrentCell.RowIndex)) return false;
+            }
+            return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+        }
     }
 
     internal class DxColumn : DataGridViewColumn
@@ -616,6 +659,12 @@ namespace DevExpress.XtraGrid
             item.InitEditor(ctl, dx.Owner.EditorHost(rowIndex, (DxColumn)OwningColumn));
             var ec = ctl as IDataGridViewEditingControl;
             if (ec != null) { ec.EditingControlFormattedValue = initialFormattedValue; ec.EditingControlValueChanged = false; }
+        }
+
+        /// <summary>An unchanged value is not written back, so leaving an editor leaves its row unchanged.</summary>
+        protected override bool SetValue(int rowIndex, object value)
+        {
+            return Equals(GetValue(rowIndex), value) || base.SetValue(rowIndex, value);
         }
 
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle,

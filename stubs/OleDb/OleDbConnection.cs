@@ -46,6 +46,12 @@ namespace System.Data.OleDb
                 if (!File.Exists(file)) Crea(file);
             SqliteConnection c = new SqliteConnection("Data Source=" + file);
             OleDbException.Esegui(() => { c.Open(); return 0; });
+            // Jet enforces the relationships and their cascades; SQLite only on a connection that asks.
+            using (SqliteCommand k = c.CreateCommand())
+            {
+                k.CommandText = "PRAGMA foreign_keys = ON";
+                k.ExecuteNonQuery();
+            }
             Interno = c;
         }
 

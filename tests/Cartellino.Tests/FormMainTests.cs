@@ -198,6 +198,33 @@ namespace Cartellino.Tests
         }
 
         [Fact]
+        public void Le_righe_modificate_tengono_le_ore_previste_e_prendono_lo_stato_del_controllo()
+        {
+            cSoggetto s = Dati.Soggetto("Lodi", "Pia"), altro = Dati.Soggetto("Lori", "Ugo");
+            Guid id = Cartellino(s, 202411);
+            Cartellino(altro, 202411);
+            cCartellinoRiga r = cDBCartellino.getRigheCartellino(id)[3];
+            r.OrePreviste = 9;
+            r.Status = cCartellinoRiga.RigaStatus.NonLavorato;
+            Assert.True(cDBCartellino.UpdateRigaCartellino(r));
+
+            using (FormMain f = Apri())
+            {
+                ListBoxControl elenco = Campo<ListBoxControl>(f, "listBoxControlElencoSoggetti");
+                elenco.SelectedValue = s.Id;
+                Scegli(f, "Aperti", id);
+                Modifica(f, 3, 8, 12);
+                elenco.SelectedValue = altro.Id;
+            }
+
+            // come FormMain le rilegge
+            var righe = new dsFormMain.CartellinoRigheDataTable();
+            new Cartellino.dsFormMainTableAdapters.CartellinoRigheTableAdapter().FillByIdCartellino(righe, id);
+            Assert.Equal(9m, righe[3].OrePreviste);
+            Assert.Equal((byte)cCartellinoRiga.RigaStatus.SottoOre, righe[3].Status);
+        }
+
+        [Fact]
         public void Aggiorna_ricostruisce_l_elenco_dei_soggetti()
         {
             Cartellino(Dati.Soggetto("Esposito", "Ivo"), 202408);

@@ -131,6 +131,28 @@ namespace Cartellino.Tests
             Assert.Equal(202402, cDBCartellino.getElencoCartellini(s).Single(c => c.Id == id).AnnoMese);
             Assert.Equal(29, cDBCartellino.getRigheCartellino(id).Count);
         }
+
+        [Fact]
+        public void MeseCheHaGiaIlCartellinoRifiutato()
+        {
+            cSoggetto s = Dati.Soggetto("Bruni"), altro = Dati.Soggetto("Neri");
+            cDBCartellino.preparaCartellino(s.Id, 202311);
+            using (XtraFormGeneraCartellino f = new XtraFormGeneraCartellino())
+            {
+                Finestra.Carica(f);
+                ComboBox soggetto = Finestra.Campo<ComboBox>(f, "comboBoxSoggetto");
+                DateTimePicker mese = Finestra.Campo<DateTimePicker>(f, "dateTimePickerMese");
+                soggetto.SelectedValue = s.Id;
+                mese.Value = new DateTime(2023, 11, 20);
+                Assert.True((bool)Finestra.Chiama(f, "CartellinoEsistente"));
+                mese.Value = new DateTime(2023, 12, 20);
+                Assert.False((bool)Finestra.Chiama(f, "CartellinoEsistente"));
+                // il cartellino di novembre di un altro soggetto non conta
+                soggetto.SelectedValue = altro.Id;
+                mese.Value = new DateTime(2023, 11, 20);
+                Assert.False((bool)Finestra.Chiama(f, "CartellinoEsistente"));
+            }
+        }
     }
 
     public class FormExportPagheNetTests : DbFresco

@@ -125,6 +125,34 @@ namespace Cartellino.Tests
         }
 
         [Fact]
+        public void Persona_EliminataConISuoiOrari()
+        {
+            Guid theta = Azienda("Theta");
+            DSet_People.PeopleRow p = Persona(theta, "Grigi", "Olga", orario: true);
+            DSet_People ds = DbPeople.GetPeople(p.PeopleId);
+            DSet_People.TimeTableDetailRow d = ds.TimeTableDetail.NewTimeTableDetailRow();
+            d.TimeTableId = ds.TimeTable[0].TimeTableId;
+            d.WeekDay = 1;
+            d.DetailRow = 1;
+            d.Begin = new DateTime(200, 1, 1, 8, 0, 0);
+            ds.TimeTableDetail.AddTimeTableDetailRow(d);
+            DbPeople.Update(ds);
+            using (XtraFormPeople f = new XtraFormPeople())
+            {
+                f.Show();
+                Campo<ComboBox>(f, "comboCompanies").SelectedValue = theta;
+                // What "Elimina" does once confirmed.
+                Campo<BindingSource>(f, "bsPeople").RemoveCurrent();
+                Assert.True((bool)Chiama(f, "Save"));
+            }
+            Assert.Empty(DbPeople.GetPeople(p.PeopleId).TimeTable);
+            var db = cDbGenerale.GetDatabase();
+            var cmd = db.GetSqlStringCommand("SELECT COUNT(*) FROM TimeTableDetail WHERE TimeTableId = ?");
+            db.AddInParameter(cmd, "TimeTableId", System.Data.DbType.Guid, d.TimeTableId);
+            Assert.Equal(0, Convert.ToInt32(db.ExecuteScalar(cmd)));
+        }
+
+        [Fact]
         public void Orario_NuovoConValiditaOreEArrotondamenti()
         {
             Guid persona = Persona(Azienda("Delta"), "Gialli", "Rita").PeopleId;
@@ -210,6 +238,26 @@ namespace Cartellino.Tests
                 Assert.True((bool)Chiama(f, "Save"));
             }
             Assert.Empty(DbPeople.GetPeople(p.PeopleId).TimeTableDetail);
+        }
+
+        [Fact]
+        public void Orario_TotaliDaGiovediADomenicaRiletti()
+        {
+            DSet_People.PeopleRow p = Persona(Azienda("Iota"), "Neri", "Elsa", orario: true);
+            DSet_People ds = DbPeople.GetPeople(p.PeopleId);
+            ds.TimeTable[0].ThursdayExpectedMinutes = 375;
+            ds.TimeTable[0].SundayExpectedMinutes = 90;
+            DbPeople.Update(ds);
+            using (XtraFormPeopleWorkTime f = new XtraFormPeopleWorkTime(p.PeopleId, ds.TimeTable[0].TimeTableId))
+            {
+                f.Show();
+                Assert.Equal(new[] { "06", "15", "01", "30" }, new[] { "textBoxThursdayHour", "textBoxThurdayMinutes", "textBoxSundayHours", "textBoxSundayMinutes" }
+                    .Select(n => Campo<TextBox>(f, n).Text));
+                // Leaving the boxes keeps the totals.
+                Digita(f, "textBoxThurdayMinutes", "15");
+                Assert.True((bool)Chiama(f, "Save"));
+            }
+            Assert.Equal(375, DbPeople.GetPeople(p.PeopleId).TimeTable[0].ThursdayExpectedMinutes);
         }
 
         [Fact]

@@ -143,6 +143,21 @@ namespace Cartellino.Tests
                 Assert.Equal(new DateTime(2007, 1, 1, 13, 30, 0), letta.DFine);
             }
         }
+        [Fact]
+        public void CambiandoTurnoLeFasceRestanoAlLoro()
+        {
+            cTurno mat = TurniDati.Turno("MAT"), pom = TurniDati.Turno("POM");
+            using (FormTurniDefinizione f = new FormTurniDefinizione())
+            {
+                LookUpEdit elenco = Campo<LookUpEdit>(f, "lookUpEditElencoTurni");
+                elenco.EditValue = mat.dbId;
+                Campo<XtraTabControl>(f, "xtraTabControlSettimana").SelectedTabPageIndex = 1;
+                elenco.EditValue = pom.dbId;
+                Clic(f, "simpleButtonSalva_Click");
+            }
+            Assert.Single(cDBTurni.getTurnoById(mat.dbId).Martedi);
+            Assert.Single(cDBTurni.getTurnoById(pom.dbId).Martedi);
+        }
     }
 
     public class AssegnaTests : DbFresco

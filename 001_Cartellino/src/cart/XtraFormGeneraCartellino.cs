@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using SELLEZO.Classi;
 using SELLEZO.Classi.DAL.ACCESS;
 
 namespace Cartellino.cart
@@ -24,19 +25,35 @@ namespace Cartellino.cart
 
         private void buttonCrea_Click(object sender, EventArgs e)
         {
-            if (Crea() != Guid.Empty)
+            if (CartellinoEsistente())
+                MessageBox.Show("Il soggetto ha già il cartellino di questo mese.", "Crea cartellino", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            else if (Crea() != Guid.Empty)
                 MessageBox.Show("Cartellino creato.", "Crea cartellino", MessageBoxButtons.OK, MessageBoxIcon.Information);
             else
                 MessageBox.Show("Creazione del cartellino non riuscita.", "Crea cartellino", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
+        /// <summary>Il mese scelto (yyyyMM).</summary>
+        private int AnnoMese
+        {
+            get { return dateTimePickerMese.Value.Year * 100 + dateTimePickerMese.Value.Month; }
+        }
+
         /// <summary>
-        /// Crea il cartellino del soggetto scelto per il mese scelto (yyyyMM); Guid.Empty se non riesce.
+        /// Vero se il soggetto scelto ha già un cartellino del mese scelto: come creaCartelliniMancanti,
+        /// se ne crea solo uno che manca.
+        /// </summary>
+        private bool CartellinoEsistente()
+        {
+            return cDBCartellino.getElencoCartellini((cSoggetto)comboBoxSoggetto.SelectedItem).Exists(c => c.AnnoMese == AnnoMese);
+        }
+
+        /// <summary>
+        /// Crea il cartellino del soggetto scelto per il mese scelto; Guid.Empty se non riesce.
         /// </summary>
         private Guid Crea()
         {
-            int annoMese = dateTimePickerMese.Value.Year * 100 + dateTimePickerMese.Value.Month;
-            return cDBCartellino.preparaCartellino((Guid)comboBoxSoggetto.SelectedValue, annoMese);
+            return cDBCartellino.preparaCartellino((Guid)comboBoxSoggetto.SelectedValue, AnnoMese);
         }
     }
 }

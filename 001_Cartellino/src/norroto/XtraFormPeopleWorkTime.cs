@@ -340,6 +340,38 @@ namespace Cartellino.norroto {
             }
             this.textBoxWendsdayHour.Text = string.Format("{0:d2}", ored);
             this.textBoxWendsdayMinutes.Text = string.Format("{0:d2}", minuted);
+            ored = 0;
+            minuted = 0;
+            if (!this.CurrentTimeTableRow.IsThursdayExpectedMinutesNull()) {
+                ored = (int)(CurrentTimeTableRow.ThursdayExpectedMinutes / 60);
+                minuted = (int)(CurrentTimeTableRow.ThursdayExpectedMinutes - (ored * 60));
+            }
+            this.textBoxThursdayHour.Text = string.Format("{0:d2}", ored);
+            this.textBoxThurdayMinutes.Text = string.Format("{0:d2}", minuted);
+            ored = 0;
+            minuted = 0;
+            if (!this.CurrentTimeTableRow.IsFridayExpectedMinutesNull()) {
+                ored = (int)(CurrentTimeTableRow.FridayExpectedMinutes / 60);
+                minuted = (int)(CurrentTimeTableRow.FridayExpectedMinutes - (ored * 60));
+            }
+            this.textBoxFridayHours.Text = string.Format("{0:d2}", ored);
+            this.textBoxFridayMinutes.Text = string.Format("{0:d2}", minuted);
+            ored = 0;
+            minuted = 0;
+            if (!this.CurrentTimeTableRow.IsSaturdayExpectedMinutesNull()) {
+                ored = (int)(CurrentTimeTableRow.SaturdayExpectedMinutes / 60);
+                minuted = (int)(CurrentTimeTableRow.SaturdayExpectedMinutes - (ored * 60));
+            }
+            this.textBoxSaturdayHour.Text = string.Format("{0:d2}", ored);
+            this.textBoxSaturdayMinutes.Text = string.Format("{0:d2}", minuted);
+            ored = 0;
+            minuted = 0;
+            if (!this.CurrentTimeTableRow.IsSundayExpectedMinutesNull()) {
+                ored = (int)(CurrentTimeTableRow.SundayExpectedMinutes / 60);
+                minuted = (int)(CurrentTimeTableRow.SundayExpectedMinutes - (ored * 60));
+            }
+            this.textBoxSundayHours.Text = string.Format("{0:d2}", ored);
+            this.textBoxSundayMinutes.Text = string.Format("{0:d2}", minuted);
         }
         private void bsTimeTableDetail_PositionChanged(object sender, EventArgs e) {
         }

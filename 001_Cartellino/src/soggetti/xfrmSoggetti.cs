@@ -104,6 +104,8 @@ namespace Cartellino.soggetti
         {
             _badge = cDBSoggetto.getElencoBadge(_soggetto.Id);
             listBoxBadge.DataSource = _badge;
+            textBoxShortCode.Text = "";
+            textBoxCode.Text = "";
         }
 
         private void buttonAssegnaBadge_Click(object sender, EventArgs e)
