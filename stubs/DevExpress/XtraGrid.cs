@@ -192,12 +192,18 @@ namespace DevExpress.XtraGrid
         public void RefreshDataSource()
         {
             if (Grid.IsCurrentCellInEditMode) Grid.EndEdit();
-            var bs = dataSource as BindingSource;
-            if (bs != null) bs.ResetBindings(false);
-            else { CurrencyManager cm = Manager; if (cm != null) cm.Refresh(); }
+            ReloadRows();
             BindColumns();
             Grid.Invalidate();
             strip.Invalidate();
+        }
+
+        /// <summary>Has the data source announce a reset, so the grid rebuilds its rows from the list.</summary>
+        void ReloadRows()
+        {
+            var bs = dataSource as BindingSource;
+            if (bs != null) bs.ResetBindings(false);
+            else { CurrencyManager cm = Manager; if (cm != null) cm.Refresh(); }
         }
 
         public void BeginInit() { initCount++; }
@@ -522,12 +528,7 @@ namespace DevExpress.XtraGrid
             if (row < Grid.Rows.Count) Grid.Rows[row].ErrorText = "";
             // Mono's DataView announces the ended row as added once more, and its DataGridView adds a
             // second row for it: the rows are rebuilt from the list.
-            if (Grid.Rows.Count > List.Count)
-            {
-                var bs = dataSource as BindingSource;
-                if (bs != null) bs.ResetBindings(false);
-                else Manager.Refresh();
-            }
+            if (Grid.Rows.Count > List.Count) ReloadRows();
             return true;
         }
 
