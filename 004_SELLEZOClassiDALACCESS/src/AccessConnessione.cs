@@ -62,14 +62,13 @@ namespace SELLEZO.Classi.DAL.ACCESS
         public static DataTable getTabella(string sSql)
         {
             DataTable dtClienti = new DataTable("Generica");
+            // Create the command and set its properties
+            OleDbDataAdapter command = new OleDbDataAdapter(sSql, AccessConnessione.DBConnectionString());
             try
             {
-                // Create the command and set its properties
-                OleDbDataAdapter command = new OleDbDataAdapter(sSql, AccessConnessione.DBConnectionString());
                 // Fill the DataSet
                 command.SelectCommand.Connection.Open();
                 command.Fill(dtClienti);
-                command.SelectCommand.Connection.Close();
             }
             catch (OleDbException ex)
             {
@@ -81,6 +80,7 @@ namespace SELLEZO.Classi.DAL.ACCESS
             }
             finally
             {
+                command.SelectCommand.Connection.Close();
             }
             return dtClienti;
         }
@@ -102,8 +102,6 @@ namespace SELLEZO.Classi.DAL.ACCESS
                 OleDbDataAdapter command = new OleDbDataAdapter(oComando);
                 // Fill the DataSet
                 command.Fill(dtClienti);
-                // close connection
-                oComando.Connection.Close();
             }
             catch (OleDbException ex)
             {
@@ -115,6 +113,8 @@ namespace SELLEZO.Classi.DAL.ACCESS
             }
             finally
             {
+                // close connection
+                oComando.Connection.Close();
             }
             return dtClienti;
         }
@@ -133,7 +133,6 @@ namespace SELLEZO.Classi.DAL.ACCESS
                 oComando.Connection = new OleDbConnection(AccessConnessione.DBConnectionString());
                 oComando.Connection.Open();
                 oComando.ExecuteNonQuery();
-                oComando.Connection.Close();
             }
             catch (OleDbException ex)
             {
@@ -147,6 +146,7 @@ namespace SELLEZO.Classi.DAL.ACCESS
             }
             finally
             {
+                oComando.Connection.Close();
             }
             return lOk;
         }
@@ -166,7 +166,6 @@ namespace SELLEZO.Classi.DAL.ACCESS
                 oComando.Connection.Open();
                 oComando.Prepare();
                 oComando.ExecuteNonQuery();
-                oComando.Connection.Close();
             }
             catch (OleDbException ex)
             {
@@ -180,6 +179,7 @@ namespace SELLEZO.Classi.DAL.ACCESS
             }
             finally
             {
+                oComando.Connection.Close();
             }
             return lOk;
         }
@@ -310,15 +310,16 @@ namespace SELLEZO.Classi.DAL.ACCESS
             catch (OleDbException ex)
             {
                 MessageBox.Show("Attenzione:\n\r" + ex.Message, "eseguiComando - OleDbException", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                objOut = false;
+                objOut = null;
             }
             catch (Exception ex)
             {
                 MessageBox.Show("Attenzione:\n\r" + ex.Message, "eseguiComando - Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                objOut = false;
+                objOut = null;
             }
             finally
             {
+                oCmd.Connection.Close();
             }
             return objOut;
         }
@@ -378,7 +379,7 @@ namespace SELLEZO.Classi.DAL.ACCESS
             {
                 oCmd.Connection = new OleDbConnection(AccessConnessione.DBConnectionString());
                 oCmd.Connection.Open();
-                rdOut = oCmd.ExecuteReader();
+                rdOut = oCmd.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch (OleDbException ex)
             {
@@ -419,6 +420,7 @@ namespace SELLEZO.Classi.DAL.ACCESS
             }
             finally
             {
+                oCmd.Connection.Close();
             }
 
             return objOut;

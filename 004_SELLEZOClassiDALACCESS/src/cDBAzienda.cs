@@ -66,6 +66,7 @@ namespace SELLEZO.Classi.DAL.ACCESS
                 az.PartitaIva = AccessConnessione.dbFieldString(oReader[7]);
                 az.CodiceFiscale = AccessConnessione.dbFieldString(oReader[6]);
             }
+            oReader.Close();
             return az;
         }
 

@@ -224,12 +224,12 @@ namespace SELLEZO.Classi.DAL.ACCESS
     public static void creaCartelliniMancanti()
     {
       // The RIGHT JOIN with Cartellino.Id Is Null keeps only subject/month pairs found in Fasce
-      // that have no card yet. GROUP BY collapses the many Fasce rows of a month into one pair, so
-      // each missing card is created once.
-      string sSql = "SELECT Cartellino.Id, Fasce.IdBadge, Fasce.IdSoggetto, Fasce.AnnoMese "
+      // that have no card yet. GROUP BY collapses the many Fasce rows of a month into one pair, also
+      // when the subject used several badges in it, so each missing card is created once.
+      string sSql = "SELECT Cartellino.Id, Fasce.IdSoggetto, Fasce.AnnoMese "
           + "FROM Cartellino RIGHT JOIN Fasce ON (Cartellino.AnnoMese = Fasce.AnnoMese) AND (Cartellino.IdSoggetto = Fasce.IdSoggetto) "
           + "WHERE Cartellino.Id Is Null "
-          + "GROUP BY Cartellino.Id, Fasce.IdBadge, Fasce.IdSoggetto, Fasce.AnnoMese";
+          + "GROUP BY Cartellino.Id, Fasce.IdSoggetto, Fasce.AnnoMese";
 
       System.Data.OleDb.OleDbCommand oCmd = new System.Data.OleDb.OleDbCommand(sSql);
 
@@ -238,7 +238,7 @@ namespace SELLEZO.Classi.DAL.ACCESS
       {
         // Each call opens and commits its own transaction while this reader is still open. A
         // failure for one subject does not stop the others; it only returns Guid.Empty.
-        preparaCartellino(rs.GetGuid(2), rs.GetInt32(3));
+        preparaCartellino(rs.GetGuid(1), rs.GetInt32(2));
       }
       //Chiudo il reader
       rs.Close();
@@ -526,13 +526,15 @@ namespace SELLEZO.Classi.DAL.ACCESS
         if (rv == true)
         {
           oCmd = new OleDbCommand();
-          oCmd.CommandText = "DELETE * FROM SoggettiBadge WHERE Al IS NOT NULL AND MONTH(AL) <" + m + " AND YEAR(Al) < " + y + ";";
+          oCmd.CommandText = "DELETE * FROM SoggettiBadge WHERE Al IS NOT NULL AND Al < ?;";
+          oCmd.Parameters.Add("@Al", OleDbType.DBDate).Value = new DateTime(y, m, 1);
           rv = AccessConnessione.eseguiComando(oCmd, oTr);
         }
         if (rv == true)
         {
           oCmd = new OleDbCommand();
-          oCmd.CommandText = "DELETE * FROM SoggettiOrario WHERE Al IS NOT NULL AND MONTH(AL) <" + m + " AND YEAR(Al) < " + y + ";";
+          oCmd.CommandText = "DELETE * FROM SoggettiOrario WHERE Al IS NOT NULL AND Al < ?;";
+          oCmd.Parameters.Add("@Al", OleDbType.DBDate).Value = new DateTime(y, m, 1);
           rv = AccessConnessione.eseguiComando(oCmd, oTr);
         }
         if (rv == true)

@@ -100,8 +100,8 @@ namespace SELLEZO.Classi.DAL.ACCESS
                 }
                 cmd.Parameters["@Status"].Value = (int)fascia.Status;
 
-                // Eseguo il comando
-                riesco = AccessConnessione.eseguiComandoPrepare(cmd);
+                // Eseguo il comando: basta una fascia non salvata perché il risultato sia false
+                riesco = AccessConnessione.eseguiComandoPrepare(cmd) && riesco;
             }
 
             return riesco;
@@ -154,6 +154,9 @@ namespace SELLEZO.Classi.DAL.ACCESS
             else
             {
                 cmd.Parameters["@RilUscita"].Value = System.DBNull.Value;
+                // "RilUscita = NULL" non trova mai la riga: la fascia senza uscita si cerca con IS NULL
+                cmd.CommandText = cmd.CommandText.Replace("RilUscita = ?", "RilUscita IS NULL");
+                cmd.Parameters.RemoveAt("@RilUscita");
             }
 
             // Eseguo il comando

@@ -31,6 +31,7 @@ namespace SELLEZO.Classi.DAL.ACCESS
                 if (!(reader.IsDBNull(3))) { }
             }
             reader.Close();
+            if (cmd.Connection != null) { cmd.Connection.Close(); }
 
             return elemento;
         }

@@ -83,7 +83,7 @@ namespace SELLEZO.Classi.DAL.ACCESS
         /// <returns></returns>
         public static cSoggetti getElencoSoggettiConBadge()
         {
-            string sSql = "SELECT Id, Matricola, Cognome, Nome, NLuogo, NProvincia, NData, Sesso, Cittadinanza, CodiceFiscale FROM Soggetti LEFT JOIN SoggettiBadge ON Soggetti.Id = SoggettiBadge.IdSoggetto WHERE (SoggettiBadge.Al Is Null) ORDER BY Cognome,Nome";
+            string sSql = "SELECT Id, Matricola, Cognome, Nome, NLuogo, NProvincia, NData, Sesso, Cittadinanza, CodiceFiscale FROM Soggetti INNER JOIN SoggettiBadge ON Soggetti.Id = SoggettiBadge.IdSoggetto WHERE (SoggettiBadge.Al Is Null) ORDER BY Cognome,Nome";
             cSoggetto oSoggetto = null;
             cSoggetti oSoggetti = new cSoggetti();
             DataTable oSoggettoTable = AccessConnessione.getTabella(sSql);
@@ -114,7 +114,7 @@ namespace SELLEZO.Classi.DAL.ACCESS
         /// <returns></returns>
         public static cSoggetti getElencoSoggettiSenzaBadge()
         {
-            string sSql = "SELECT Id, Matricola, Cognome, Nome, NLuogo, NProvincia, NData, Sesso, Cittadinanza, CodiceFiscale FROM Soggetti LEFT JOIN SoggettiBadge ON Soggetti.Id = SoggettiBadge.IdSoggetto WHERE (SoggettiBadge.Al Is Null) ORDER BY Cognome,Nome";
+            string sSql = "SELECT Id, Matricola, Cognome, Nome, NLuogo, NProvincia, NData, Sesso, Cittadinanza, CodiceFiscale FROM Soggetti WHERE Id NOT IN (SELECT IdSoggetto FROM SoggettiBadge WHERE Al Is Null) ORDER BY Cognome,Nome";
             cSoggetto oSoggetto = null;
             cSoggetti oSoggetti = new cSoggetti();
             DataTable oSoggettoTable = AccessConnessione.getTabella(sSql);

@@ -57,6 +57,7 @@ namespace System.Data.OleDb
         }
 
         public new OleDbDataReader ExecuteReader() { return (OleDbDataReader)base.ExecuteReader(); }
+        public new OleDbDataReader ExecuteReader(CommandBehavior behavior) { return (OleDbDataReader)base.ExecuteReader(behavior); }
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
         {
             using (SqliteCommand c = Interno())

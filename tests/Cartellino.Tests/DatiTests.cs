@@ -82,7 +82,9 @@ namespace Cartellino.Tests
             cSoggetto s = Dati.Soggetto("Gialli");
             cFascia chiusa = new cFascia { IdSoggetto = s.Id, Inizio = new cRilevazione("B1", new DateTime(2024, 4, 2, 8, 0, 0)), Fine = new cRilevazione("B1", new DateTime(2024, 4, 2, 17, 0, 0)) };
             cFascia aperta = new cFascia { IdSoggetto = s.Id, Inizio = new cRilevazione("B1", new DateTime(2024, 4, 3, 8, 0, 0)) };
-            Assert.True(cDBDatiPerCalcoli.SalvaFasce(new cFasce { chiusa, aperta }));
+            // nello stesso mese il soggetto ha usato anche un secondo badge
+            cFascia altroBadge = new cFascia { IdSoggetto = s.Id, Inizio = new cRilevazione("B2", new DateTime(2024, 4, 4, 8, 0, 0)) };
+            Assert.True(cDBDatiPerCalcoli.SalvaFasce(new cFasce { chiusa, aperta, altroBadge }));
 
             cDBCartellino.creaCartelliniMancanti();
             cDBCartellino.creaCartelliniMancanti();
@@ -101,7 +103,12 @@ namespace Cartellino.Tests
             cSoggetto s = Dati.Soggetto("Blu");
             Guid id = cDBCartellino.preparaCartellino(s.Id, 202405);
             Assert.True(cDBBadge.Update(new cBadge { IsNew = true, IdSoggetto = s.Id, ShortCode = "VECCHIO", Dal = new DateTime(2022, 1, 1), Al = new DateTime(2023, 1, 31) }));
+            Assert.True(cDBBadge.Update(new cBadge { IsNew = true, IdSoggetto = s.Id, ShortCode = "DICEMBRE", Dal = new DateTime(2023, 1, 1), Al = new DateTime(2023, 12, 31) }));
             Assert.True(cDBBadge.Update(new cBadge { IsNew = true, IdSoggetto = s.Id, ShortCode = "NUOVO", Dal = new DateTime(2023, 2, 1) }));
+            // orari terminati prima del mese chiuso (anche nello stesso anno) e quello in corso
+            Assert.True(cDBOrario.setOrario(new cOrario(s.Id, true) { Dal = new DateTime(2023, 1, 1), Al = new DateTime(2023, 12, 31) }));
+            Assert.True(cDBOrario.setOrario(new cOrario(s.Id, true) { Dal = new DateTime(2024, 1, 1), Al = new DateTime(2024, 2, 29) }));
+            Assert.True(cDBOrario.setOrario(new cOrario(s.Id, true) { Dal = new DateTime(2024, 3, 1) }));
             Assert.Equal(202405, cDBCartellino.getCartellinoDaChiudere());
             string db = Path.Combine(Application.StartupPath, "DB");
 
@@ -111,6 +118,7 @@ namespace Cartellino.Tests
             Assert.Equal(0, cDBCartellino.getCartellinoDaChiudere());
             Assert.Equal(id, Assert.Single(cDBCartellino.getElencoCartelliniChiusi(s)).Id);
             Assert.Equal("NUOVO", Assert.Single(cDBSoggetto.getElencoBadge(s.Id)).ShortCode);
+            Assert.Equal(new DateTime(2024, 3, 1), Assert.Single(cDBOrario.getElencoOrari(s.Id)).Dal);
         }
     }
 
