@@ -5,6 +5,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using SELLEZO.Classi;
 using SELLEZO.Classi.DAL.ACCESS;
+using SELLEZO.Classi.Dati;
+using SELLEZO.Classi.Dati.In;
 using Xunit;
 
 using static Cartellino.Tests.Finestra;
@@ -72,6 +74,26 @@ namespace Cartellino.Tests
                 Assert.Equal(202403, cartellini[0].AnnoMese);
                 Assert.Equal(31, cDBCartellino.getRigheCartellino(cartellini[0].Id).Count);
             }
+            Directory.Delete(EmailDataPath, true);
+        }
+
+        [Fact]
+        public void Formato0_letture_EX_ed_EN_e_riga_di_un_solo_carattere_saltata()
+        {
+            if (Directory.Exists(EmailDataPath)) Directory.Delete(EmailDataPath, true);
+            Directory.CreateDirectory(EmailDataPath);
+            File.WriteAllLines(Path.Combine(EmailDataPath, "lettore0.txt"), new[] {
+                "* rilevatore 1",
+                "EX01 0 08:00 0 04-03-2024 0 B1 R1 0",
+                "EN01 12:30 0 04-03-2024 0 B1 R1 0",
+                "\x1A" }); // fine file DOS (Ctrl-Z)
+
+            // come "Carica dati" con parserVersion = 0
+            cRilevazioni letture = cParseDataFile0.parseFileInFolder(EmailDataPath);
+
+            Assert.Equal(2, letture.Count);
+            Assert.Equal(new[] { new DateTime(2024, 3, 4, 8, 0, 0), new DateTime(2024, 3, 4, 12, 30, 0) }, new[] { letture[0].Rilevazione, letture[1].Rilevazione });
+            Assert.Equal(new[] { "B1", "R1" }, new[] { letture[1].IdBadge, letture[1].Rilevatore });
             Directory.Delete(EmailDataPath, true);
         }
     }

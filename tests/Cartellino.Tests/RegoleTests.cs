@@ -52,6 +52,35 @@ namespace Cartellino.Tests
             Assert.Equal(lunedi.AddDays(1).AddMinutes(8 * 60 + 15), o.ArrotondaEntrata(lunedi.AddDays(1).AddMinutes(8 * 60 + 7)));
         }
 
+        [Fact]
+        public void ArrotondamentiVicinoAllaMezzanotte()
+        {
+            cOrario o = new cOrario(Guid.NewGuid(), true);
+            o.Dettaglio.Entrate = new cArrotondamento(cArrotondamento.SUPERIORE, 15);
+            DateTime g = new DateTime(2007, 1, 1);
+            // fascia 00:05-06:00 con 10 minuti di anticipo, fascia 18:00-23:50 con 15 minuti di ritardo
+            o.Dettaglio.Lunedi.TabFasce.AddtbFasceRow(g.AddMinutes(5), g.AddHours(6), g.AddMinutes(10), g, g, g);
+            o.Dettaglio.Lunedi.TabFasce.AddtbFasceRow(g.AddHours(18), g.AddMinutes(23 * 60 + 50), g, g, g, g.AddMinutes(15));
+            o.Dettaglio.PreparaArrotondamenti();
+
+            Assert.Equal(lunedi.AddMinutes(5), o.ArrotondaEntrata(lunedi.AddMinutes(1)));
+            Assert.Equal(lunedi.AddMinutes(23 * 60 + 50), o.ArrotondaUscita(lunedi.AddMinutes(23 * 60 + 58)));
+            // entrata delle 23:52 arrotondata in su: la mezzanotte del giorno dopo
+            Assert.Equal(lunedi.AddDays(1), o.ArrotondaEntrata(lunedi.AddMinutes(23 * 60 + 52)));
+        }
+
+        [Fact]
+        public void ArrotondamentoConZeroMinutiLasciaLOra()
+        {
+            cOrario o = new cOrario(Guid.NewGuid(), true);
+            o.Dettaglio.Entrate = new cArrotondamento(cArrotondamento.SUPERIORE, 0);
+            o.Dettaglio.Uscite = new cArrotondamento(cArrotondamento.INFERIORE, 0);
+            o.Dettaglio.PreparaArrotondamenti();
+
+            Assert.Equal(lunedi.AddMinutes(8 * 60 + 7), o.ArrotondaEntrata(lunedi.AddMinutes(8 * 60 + 7)));
+            Assert.Equal(lunedi.AddMinutes(17 * 60 + 3), o.ArrotondaUscita(lunedi.AddMinutes(17 * 60 + 3)));
+        }
+
         [Theory]
         [InlineData(10.5, 1.0)]
         [InlineData(8.25, 0)]

@@ -227,10 +227,9 @@ namespace SELLEZO.Classi.Cartellino
                     _status = cCartellinoRiga.RigaStatus.KO;
                 }
             }
-            // Overrides any status set above, even when the message is KO. With 8 expected, 8
-            // Ordinario and 1 Straordinario, the status is OK. Zero expected hours always gives
-            // OK.
-            if (Ordinario + Assenza.Ore == _orePreviste || _orePreviste==0)
+            // Only a row whose message is OK is set back to OK here. With 8 expected, 8
+            // Ordinario and 1 Straordinario, the status is OK. A KO message keeps its KO status.
+            if (returnstring.Substring(0, 2) == "OK" && (Ordinario + Assenza.Ore == _orePreviste || _orePreviste==0))
             {
                 _status = cCartellinoRiga.RigaStatus.OK;
             }

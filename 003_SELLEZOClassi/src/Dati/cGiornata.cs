@@ -126,8 +126,7 @@ namespace SELLEZO.Classi.Dati
                 {
                     // ore ordinarie = ore previste
                     _ordinario = _orePreviste;
-                    // The excess goes to OreStraordinario, while the branches below reset
-                    // Straordinario.
+                    // The excess goes to OreStraordinario; the branches below reset it.
                     _oreStraordinario = oreORd - _ordinario;
                 }
                 else
@@ -135,6 +134,7 @@ namespace SELLEZO.Classi.Dati
                     // ore ordinarie = calcolo
                     _ordinario = oreORd;
                     _straordinario = 0;
+                    _oreStraordinario = 0;
                 }
             }
             else
@@ -143,6 +143,7 @@ namespace SELLEZO.Classi.Dati
                 // deducted.
                 _ordinario = _oreLavorate;
                 _straordinario = 0;
+                _oreStraordinario = 0;
             }
 
         }

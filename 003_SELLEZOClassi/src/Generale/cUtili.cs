@@ -110,8 +110,8 @@ namespace SELLEZO.Classi.Generale
         /// <returns></returns>
         public static int TimeSpanInMinuti(TimeSpan t)
         {
-            // Days and seconds are dropped: 1.02:05:30 gives 125.
-            return t.Hours * 60 + t.Minutes;
+            // Seconds are dropped: 1.02:05:30 gives 1565.
+            return t.Days * 1440 + t.Hours * 60 + t.Minutes;
         }
 
         /// <summary>

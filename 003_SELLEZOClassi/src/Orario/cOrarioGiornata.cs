@@ -149,7 +149,8 @@ namespace SELLEZO.Classi.Orario
 			//------------------------------------------------
 			// metti arrotondamento sui dati orari in generale
 			//------------------------------------------------
-			if (arrEntrate.Direzione != cArrotondamento.NON_ARROTONDARE)// non eseguo le modifiche di arrotondamento sugli orari
+			// A step of 0 minutes leaves times unrounded, as X does.
+			if (arrEntrate.Direzione != cArrotondamento.NON_ARROTONDARE && arrEntrate.Minuti > 0)// non eseguo le modifiche di arrotondamento sugli orari
 			{
 				this.arrotondaVettore(arrEntrate, 'E');
 			}
@@ -171,7 +172,7 @@ namespace SELLEZO.Classi.Orario
 			//------------------------------------------------
 			// metti arrotondamento sui dati orari in generale
 			//------------------------------------------------
-			if (arrUscite.Direzione != cArrotondamento.NON_ARROTONDARE)// non eseguo le modifiche di arrotondamento sugli orari
+			if (arrUscite.Direzione != cArrotondamento.NON_ARROTONDARE && arrUscite.Minuti > 0)// non eseguo le modifiche di arrotondamento sugli orari
 			{
 				this.arrotondaVettore(arrUscite, 'U');
 			}
@@ -220,7 +221,8 @@ namespace SELLEZO.Classi.Orario
 			ArrMinuti = this._arrotondaEntrate[Minuti];
 			t = cUtili.MinutiToTimeSpan(ArrMinuti);
 			// Keeps the date and replaces the time with the rounded minute. Seconds are dropped.
-			ndt = new DateTime(dt.Year, dt.Month, dt.Day, t.Hours, t.Minutes, 0);
+			// Rounding up past 23:59 gives midnight of the next day.
+			ndt = dt.Date.Add(t);
 			return ndt;
 		}
 		
@@ -232,7 +234,7 @@ namespace SELLEZO.Classi.Orario
 			TimeSpan t = new TimeSpan(0, 0, 0);
 			ArrMinuti = this._arrotondaUscite[Minuti];
 			t = cUtili.MinutiToTimeSpan(ArrMinuti);
-			ndt = new DateTime(dt.Year, dt.Month, dt.Day, t.Hours, t.Minutes, 0);
+			ndt = dt.Date.Add(t);
 			return ndt;
 		}
 		//------------------------------------------------------------------------
@@ -307,9 +309,9 @@ namespace SELLEZO.Classi.Orario
 					{
 						da = align - cUtili.TimeSpanInMinuti(row.EntAnticipo.TimeOfDay);
 						a = align + cUtili.TimeSpanInMinuti(row.EntRitardo.TimeOfDay);
-						// The window must stay within 0 to 1439, or the index goes out of range.
+						// The window is cut at 0 and 1439, the ends of the day's table.
 						// Later rows overwrite earlier ones where windows overlap.
-						for (int i = da; i <= a; i++)
+						for (int i = Math.Max(da, 0); i <= Math.Min(a, 1439); i++)
 						{
 							_arrotondaEntrate[i] = align;
 						}
@@ -322,7 +324,7 @@ namespace SELLEZO.Classi.Orario
 					{
 						da = align - cUtili.TimeSpanInMinuti(row.UscAnticipo.TimeOfDay);
 						a = align + cUtili.TimeSpanInMinuti(row.UscRitardo.TimeOfDay);
-						for (int i = da; i <= a; i++)
+						for (int i = Math.Max(da, 0); i <= Math.Min(a, 1439); i++)
 						{
 							_arrotondaUscite[i] = align;
 						}

@@ -14,13 +14,10 @@ namespace SELLEZO.Classi.Dati.In
 
             // verifico tutti i files presenti nel percorso
             string []  files = System.IO.Directory.GetFiles(sFolderPath,"*.*", System.IO.SearchOption.TopDirectoryOnly);
-            // With no files the field is not reset, so the result of an earlier call is returned,
-            // or null before any call.
+            // creo un elenco di rilevazioni (empty when the folder has no files)
+            _rilevazioni = new cRilevazioni ();
             if (files.Length>0)
             {
-                // creo un elenco di rilevazioni
-                _rilevazioni = new cRilevazioni ();
-
                 // analizzo i files
                 for (int i = 0; i < files.Length; i++)
                 {
@@ -56,7 +53,7 @@ namespace SELLEZO.Classi.Dati.In
                 if ((sLinea != string.Empty) && (sLinea.Substring(0,1) != "*")) 
                 {
                     // definisco le prime due cifre
-                    if (sLinea.Substring (0,2) == "EX")
+                    if (sLinea.StartsWith("EX"))
                     {
                         // scompongo
                         colonne = sLinea.Split(new char[] { ' ' });
@@ -75,7 +72,7 @@ namespace SELLEZO.Classi.Dati.In
                     }
 
                     // definisco le prime due cifre
-                    if (sLinea.Substring(0, 2) == "EN")
+                    if (sLinea.StartsWith("EN"))
                     {
                         // scompongo
                         colonne = sLinea.Split(new char[] { ' ' });
