@@ -16,7 +16,7 @@ namespace ZenvaLix
             string sRiga = null;
             string sTerminal = string.Empty;
             int iRec = 0;
-            System.IO.StreamReader sr;
+            System.IO.StreamReader sr = null;
             try
             {
                 sr = System.IO.File.OpenText(sFile);
@@ -60,7 +60,7 @@ namespace ZenvaLix
             }
             catch (Exception)
             {
-
+                if (sr != null) sr.Close();
             }
 
         }

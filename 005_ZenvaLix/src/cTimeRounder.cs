@@ -17,6 +17,7 @@ namespace ZenvaLix {
         /// parameter order.
         /// </summary>
         public static void prepareExpectedMinutes(int Mo, int Tu, int We, int Th, int Fr, int Sa, int Su, ref cTimeRound tr) {
+            tr.ExpectedWorkMinutes = new int[7];
             tr.ExpectedWorkMinutes[(int)DayOfWeek.Monday] = Mo;
             tr.ExpectedWorkMinutes[(int)DayOfWeek.Tuesday] = Tu;
             tr.ExpectedWorkMinutes[(int)DayOfWeek.Wednesday] = We;

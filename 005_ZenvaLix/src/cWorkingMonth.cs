@@ -134,7 +134,8 @@ namespace ZenvaLix
                 while (dayOfMonth.Month == m);
             }
             // With several schedules, the rows are walked in table order. Each one fills days from
-            // where the previous one stopped, and stops at the first day outside its range.
+            // where the previous one stopped, gives null to the days before its start, and stops
+            // at the first day after its end.
             if (ds.TimeTable.Rows.Count > 1)
             {
                 foreach(DSet_CalcTime.TimeTableRow rPiano in ds.TimeTable.Rows /*PER TUTTE LE SETTIMANE PRESENTI*/)
@@ -151,13 +152,11 @@ namespace ZenvaLix
                         {
                             if (dayOfMonth.Date >= dtValidFrom.Date)
                             {
-                                // An open-ended schedule adds the deserialized schedule of the
-                                // first row, not set.
-                                elencoGiorni.Add(dayOfMonth, cTimeRound.DeSerializeNow(ds.TimeTable.Rows[0][4]));
+                                elencoGiorni.Add(dayOfMonth, set);
                             }
                             else
                             {
-                                break;
+                                elencoGiorni.Add(dayOfMonth, null);
                             }
                         }
                         else
@@ -165,6 +164,10 @@ namespace ZenvaLix
                             if (dayOfMonth.Date >= dtValidFrom.Date && dayOfMonth.Date <= dtValidTo.Value.Date)
                             {
                                 elencoGiorni.Add(dayOfMonth, set);
+                            }
+                            else if (dayOfMonth.Date < dtValidFrom.Date)
+                            {
+                                elencoGiorni.Add(dayOfMonth, null);
                             }
                             else
                             {

@@ -27,6 +27,7 @@ namespace ZenvaLix.db
             {
                 stampC.Add(new Stamp(dr.GetString(0), dr.GetString(2), string.Empty, dr.GetDateTime(1)));
             }
+            dr.Close();
 
             return stampC;
         }
@@ -56,6 +57,7 @@ namespace ZenvaLix.db
                 // leaves the earlier rows in the table.
                 cmd.ExecuteNonQuery();
             }
+            cmd.Connection.Close();
         }
 
     }
