@@ -116,5 +116,77 @@ namespace Cartellino.Tests
             Assert.Equal(Math.Round(4 + 14m / 60, 4), Math.Round(righe[3].Ordinario, 4));
             Assert.Null(righe[4].Fascia1.Entrata);
         }
+
+        [Fact]
+        public void Calcola_lascia_le_letture_delle_fasce_forzate()
+        {
+            cSoggetto s = Dati.Soggetto("Gialli", "Elena");
+            cOrario o = new cOrario(s.Id, true);
+            o.Dal = new DateTime(2024, 1, 1);
+            o.Dettaglio.Entrate = new cArrotondamento(cArrotondamento.SUPERIORE, 15);
+            Assert.True(cDBOrario.setOrario(o));
+            cCartellino c = Fasce(s, Ora(4, 7, 53), Ora(4, 12, 7), Ora(4, 12, 58), Ora(4, 18, 16));
+
+            using (FormCalcolaCartellino f = new FormCalcolaCartellino(c))
+            {
+                f.Show();
+                dsFormCalcolo.FasceDataTable t = Campo<dsFormCalcolo>(f, "dsFormCalcolo1").Fasce;
+                var vista = Campo<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(f, "bandedGridViewFasce");
+                vista.SetRowCellValue(0, vista.Columns["Calcolo"], "Forza");
+                Clic(f, "simpleButtonArrotonda_Click");
+                Assert.Equal(new[] { Ora(4, 7, 53), Ora(4, 13, 0) }, new[] { t[0].Entrata, t[1].Entrata });
+                Assert.Equal("Forza", t[0].Calcolo);
+            }
+        }
+
+        [Fact]
+        public void Orario_senza_dettaglio_le_fasce_si_caricano_e_si_salvano()
+        {
+            cSoggetto s = Dati.Soggetto("Rosa", "Franco");
+            Assert.True(cDBOrario.setOrario(new cOrario(s.Id, true) { Dal = new DateTime(2024, 1, 1), Dettaglio = null }));
+            cCartellino c = Fasce(s, Ora(4, 8, 0), Ora(4, 12, 0), Ora(5, 9, 0), Ora(5, 12, 0));
+
+            using (FormCalcolaCartellino f = new FormCalcolaCartellino(c))
+            {
+                Finestra.Carica(f);
+                var vista = Campo<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(f, "bandedGridViewFasce");
+                vista.SetRowCellValue(0, vista.Columns["Calcolo"], "Forza");
+                vista.SetRowCellValue(1, vista.Columns["Calcolo"], "Forza");
+                Clic(f, "simpleButtonArrotonda_Click");
+                Clic(f, "simpleButton2_Click");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            cCartellinoRighe righe = cDBCartellino.getRigheCartellino(c.Id);
+            Assert.Equal(new[] { 4m, 3m }, new[] { righe[3].Ordinario, righe[4].Ordinario });
+        }
+
+        [Fact]
+        public void Salva_rifa_il_giorno_con_tutte_le_sue_fasce_e_ne_tiene_l_assenza()
+        {
+            cSoggetto s = Dati.Soggetto("Blu", "Gino");
+            cCartellino c = Fasce(s, Ora(4, 8, 0), Ora(4, 12, 0), Ora(4, 13, 0), Ora(4, 17, 0));
+            cCartellinoRiga lun = cDBCartellino.getRigheCartellino(c.Id)[3];
+            lun.Assenza.Ore = 1;
+            lun.Assenza.Sigla = "PE";
+            Assert.True(cDBCartellino.UpdateRigaCartellino(lun));
+
+            using (FormCalcolaCartellino f = new FormCalcolaCartellino(c))
+            {
+                f.Show();
+                Clic(f, "simpleButtonArrotonda_Click");
+                Clic(f, "simpleButton2_Click");
+                // poi cambia una sola delle due fasce del giorno
+                var vista = Campo<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(f, "bandedGridViewFasce");
+                vista.SetRowCellValue(1, vista.Columns["Uscita"], Ora(4, 16, 0));
+                Clic(f, "simpleButton2_Click");
+                Assert.Null(Campo<dsFormCalcolo>(f, "dsFormCalcolo1").Fasce.GetChanges());
+            }
+
+            lun = cDBCartellino.getRigheCartellino(c.Id)[3];
+            Assert.Equal(new DateTime?[] { Ora(4, 8, 0), Ora(4, 12, 0), Ora(4, 13, 0), Ora(4, 16, 0) },
+                new[] { lun.Fascia1.Entrata, lun.Fascia1.Uscita, lun.Fascia2.Entrata, lun.Fascia2.Uscita });
+            Assert.Equal(new[] { 7m, 1m }, new[] { lun.Ordinario, lun.Assenza.Ore });
+            Assert.Equal("PE", lun.Assenza.Sigla);
+        }
     }
 }

@@ -48,8 +48,9 @@ namespace Cartellino.Calcola
             foreach (cOrario o in _orari)
             {
                 // Rounding is prepared once per schedule here, before any CALCOLA click calls
-                // ArrotondaEntrata or ArrotondaUscita.
-                o.Dettaglio.PreparaArrotondamenti();
+                // ArrotondaEntrata or ArrotondaUscita. A schedule without detail has nothing to prepare.
+                if (o.Dettaglio != null)
+                    o.Dettaglio.PreparaArrotondamenti();
             }
         }
 
@@ -225,7 +226,11 @@ namespace Cartellino.Calcola
                             {
                                 row.Status = 0;
                             }
-                            row.Calcolo = "Calcolata";
+                            // A forced row stays Forza, so the rounding keeps its base times.
+                            if (row.Calcolo != "Forza")
+                            {
+                                row.Calcolo = "Calcolata";
+                            }
                         }
                     }
                 }
@@ -266,8 +271,9 @@ namespace Cartellino.Calcola
 
 
         /// <summary>
-        /// Choosing Yes with data that fail CheckDataDopoIlCalcolo cancels the close, so the user
-        /// can correct the red row. Choosing No closes with Ignore and drops the edits.
+        /// Choosing Yes with data that fail CheckDataDopoIlCalcolo, or whose save fails, cancels the
+        /// close, so the user can correct the red row or try again. Choosing No closes with Ignore
+        /// and drops the edits.
         /// </summary>
         private void FormCalcolaCartellino_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -277,9 +283,8 @@ namespace Cartellino.Calcola
                 if (MessageBox.Show("Salvo i dati ed aggiorno il cartellino ?", "ATTENZIONE",
                     MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1) == System.Windows.Forms.DialogResult.Yes)
                 {
-                    if (CheckDataDopoIlCalcolo())
+                    if (CheckDataDopoIlCalcolo() && SalvaDati())
                     {
-                        SalvaDati();
                         this.DialogResult = DialogResult.OK;
                     }
                     else
@@ -315,14 +320,22 @@ namespace Cartellino.Calcola
                 // poi scrive nel cartellino
                 if (ret)
                 {
-                    // Rows are grouped into days by consecutive Entrata dates, so the rows of one
-                    // day must follow each other in tab. A change of date closes the previous day
-                    // and writes its timecard row before the next day starts.
+                    // A day with a changed interval is rebuilt from all its loaded intervals, not
+                    // only the changed ones, and keeps the absence already on its timecard row.
+                    List<DateTime> giorni = new List<DateTime>();
                     foreach (dsFormCalcolo.FasceRow row in tab.Rows)
+                    {
+                        giorni.Add(row.RilEntrata.Date);
+                    }
+                    cCartellinoRighe salvate = cDBCartellino.getRigheCartellino(_cartellino.Id);
+                    // Rows are grouped into days by consecutive Entrata dates, so the rows of one
+                    // day must follow each other in the table. A change of date closes the previous
+                    // day and writes its timecard row before the next day starts.
+                    foreach (dsFormCalcolo.FasceRow row in dsFormCalcolo1.Fasce.Rows)
                     {
                         if (ret)
                         {
-                            if (row.Calcolo != "Ignora")
+                            if (row.Calcolo != "Ignora" && giorni.Contains(row.RilEntrata.Date))
                             {
                                 // aggiorna il cartellino in uso con i dati delle fasce
                                 if (g == null)
@@ -333,6 +346,7 @@ namespace Cartellino.Calcola
                                     // Each day gets a new timecard row for this timecard and date,
                                     // and its interval slots are filled below.
                                     riga = new cCartellinoRiga(_cartellino.Id, null, g.Data);
+                                    riga.Assenza = salvate.Find(r => r.Data == g.Data).Assenza;
                                 }
                                 else
                                 {
@@ -341,8 +355,8 @@ namespace Cartellino.Calcola
                                         // non corrispondono le date, aggiorna la giornata e cambia data
                                         o = _orari.getOrarioPerData(g.Data);
                                         // Se l'orario e' assente, per fattori di sicurezza da errori imprevisti, si forza
-                                        //    il calcolo forzandolo tramite NULL
-                                        if (o != null)
+                                        //    il calcolo forzandolo tramite NULL (also when it has no detail)
+                                        if (o != null && o.Dettaglio != null)
                                         {
                                             o.ArrotondaOre(g);
                                         }
@@ -368,6 +382,7 @@ namespace Cartellino.Calcola
                                         g = new cGiornata(row.Entrata.Date);
                                         funz = 1;
                                         riga = new cCartellinoRiga(_cartellino.Id, null, g.Data);
+                                        riga.Assenza = salvate.Find(r => r.Data == g.Data).Assenza;
 
                                     }
                                 }
@@ -403,11 +418,11 @@ namespace Cartellino.Calcola
                             break;
                         }
                     }
-                    // calcola l'ultima volta
-                    if (g != null)
+                    // calcola l'ultima volta (not after a failed write, whose result must stay)
+                    if (ret && g != null)
                     {
                         o = _orari.getOrarioPerData(g.Data);
-                        if (o != null)
+                        if (o != null && o.Dettaglio != null)
                         {
                             o.ArrotondaOre(g);
                         }
@@ -517,7 +532,8 @@ namespace Cartellino.Calcola
                         upd.Parameters["@IdBadge"].Value = row.IdBadge;
                         upd.Parameters["@RilEntrata"].Value = row.RilEntrata;
 
-                        done = AccessConnessione.eseguiComandoPrepare(upd);
+                        // A failed row keeps done false, even when later rows are saved.
+                        done &= AccessConnessione.eseguiComandoPrepare(upd);
                     }
                     else
                     {
@@ -525,7 +541,7 @@ namespace Cartellino.Calcola
                         upd2.Parameters["@IdBadge"].Value = row.IdBadge;
                         upd2.Parameters["@RilEntrata"].Value = row.RilEntrata;
 
-                        done = AccessConnessione.eseguiComandoPrepare(upd2);
+                        done &= AccessConnessione.eseguiComandoPrepare(upd2);
                     }
 
                 }
