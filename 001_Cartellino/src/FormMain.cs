@@ -394,10 +394,10 @@ namespace Cartellino
         }
 
         /// <summary>
-        /// Fills dsRiepilogo with one company row, one row per card of the month, and six hour
-        /// lines per card. The lines hold weekday abbreviations, day numbers, ordinary hours,
-        /// overtime, absence hours and absence codes, and Progressivo numbers them 1 to 6 in that
-        /// order.
+        /// Fills dsRiepilogo with one company row (none while no company is registered), one row
+        /// per card of the month, and six hour lines per card. The lines hold weekday
+        /// abbreviations, day numbers, ordinary hours, overtime, absence hours and absence codes,
+        /// and Progressivo numbers them 1 to 6 in that order.
         /// </summary>
         private void CaricaDatiRiepilogo(dsRiepilogoCartellini dsRiepilogo)
         {
@@ -415,16 +415,20 @@ namespace Cartellino
             decimal totStraordinario = 0;
 
             SELLEZO.Classi.cAzienda oAz = SELLEZO.Classi.DAL.ACCESS.cDBAzienda.getAzienda();
-            dsRiepilogoCartellini.AziendaRow oRigaAzienda = dsRiepilogo.Azienda.NewAziendaRow();
-            oRigaAzienda.Id = oAz.Id;
-            oRigaAzienda.Denominazione = oAz.Nominativo;
-            oRigaAzienda.Indirizzo = oAz.Indirizzo;
-            oRigaAzienda.Cap = oAz.Cap;
-            oRigaAzienda.Localita = oAz.Localita;
-            oRigaAzienda.Provincia = oAz.Provincia;
-            oRigaAzienda.PartitaIVA = oAz.PartitaIva;
-            oRigaAzienda.CodiceFiscale = oAz.CodiceFiscale;
-            dsRiepilogo.Azienda.AddAziendaRow(oRigaAzienda);
+            // With no company registered yet the summary has no company row.
+            if (oAz != null)
+            {
+                dsRiepilogoCartellini.AziendaRow oRigaAzienda = dsRiepilogo.Azienda.NewAziendaRow();
+                oRigaAzienda.Id = oAz.Id;
+                oRigaAzienda.Denominazione = oAz.Nominativo;
+                oRigaAzienda.Indirizzo = oAz.Indirizzo;
+                oRigaAzienda.Cap = oAz.Cap;
+                oRigaAzienda.Localita = oAz.Localita;
+                oRigaAzienda.Provincia = oAz.Provincia;
+                oRigaAzienda.PartitaIVA = oAz.PartitaIva;
+                oRigaAzienda.CodiceFiscale = oAz.CodiceFiscale;
+                dsRiepilogo.Azienda.AddAziendaRow(oRigaAzienda);
+            }
 
             // carica dati per il riepilogo
             SELLEZO.Classi.Cartellino.cCartellini oCart = SELLEZO.Classi.DAL.ACCESS.cDBCartellino.getElencoCartelliniAnnoMese(ucSelezionaCartellino.Cartellino.AnnoMese);
@@ -1083,9 +1087,8 @@ namespace Cartellino
         /// </summary>
         private bool UpdateCartellinoData()
         {
-            // Each changed row overwrites this flag, so the result reflects only the last row
-            // written. It stays true when nothing has changed. CaricaRigheCartellino reloads only
-            // when it is true.
+            // Every changed row is written; one failed row makes the result false. It stays true
+            // when nothing has changed. CaricaRigheCartellino reloads only when it is true.
             bool bAggiornatoCartellino = true;
             // GetChanges returns a copy holding only the rows not yet accepted, or null when there
             // are none. Rows in dsFormMain1 keep their changed state after being written here.
@@ -1162,7 +1165,7 @@ namespace Cartellino
                         oRiga.Assenza.Descrizione = null;
                     }
                     oRiga.CheckMe();
-                    bAggiornatoCartellino = SELLEZO.Classi.DAL.ACCESS.cDBCartellino.UpdateRigaCartellino(oRiga);
+                    bAggiornatoCartellino &= SELLEZO.Classi.DAL.ACCESS.cDBCartellino.UpdateRigaCartellino(oRiga);
                 }
             }
             return bAggiornatoCartellino;

@@ -298,5 +298,27 @@ namespace Cartellino.Tests
             Assert.Equal(new[] { "Do", "1", "", "", "", "" }, ore.Select(r => r.DAY1));
             Assert.Equal(new[] { "Lu", "2", 6m.ToString("n2"), 0m.ToString("n2"), 2m.ToString("n2"), "FE" }, ore.Select(r => r.DAY2));
         }
+
+        [Fact]
+        public void Riepilogo_senza_azienda_registrata_ha_i_cartellini_del_mese()
+        {
+            // come al primo avvio: nessuna azienda registrata
+            ZenvaLix.db.cDbGenerale.DBFilePath = Application.StartupPath + "\\DB\\DBWorkTime.mdb";
+            var db = ZenvaLix.db.cDbGenerale.GetDatabase();
+            db.ExecuteNonQuery(db.GetSqlStringCommand("DELETE FROM Azienda"));
+            cSoggetto s = Dati.Soggetto("Moro", "Rino");
+            Guid id = Cartellino(s, 202412);
+
+            dsRiepilogoCartellini ds;
+            using (FormMain f = Apri())
+            {
+                Campo<ListBoxControl>(f, "listBoxControlElencoSoggetti").SelectedValue = s.Id;
+                Scegli(f, "Aperti", id);
+                ds = Anteprima<dsRiepilogoCartellini>(f, "riepilogoToolStripMenuItem_Click");
+            }
+
+            Assert.Empty(ds.Azienda);
+            Assert.Equal(id, ds.Cartellini.Cast<dsRiepilogoCartellini.CartelliniRow>().Single().Id);
+        }
     }
 }
