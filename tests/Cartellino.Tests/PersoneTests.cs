@@ -261,6 +261,22 @@ namespace Cartellino.Tests
         }
 
         [Fact]
+        public void Orario_ApertoQuelloScelto()
+        {
+            DSet_People.PeopleRow p = Persona(Azienda("Kappa"), "Moro", "Ada", orario: true);
+            DSet_People ds = DbPeople.GetPeople(p.PeopleId);
+            DSet_People.TimeTableRow nuovo = ds.TimeTable.NewTimeTableRow();
+            nuovo.TimeTableId = Guid.NewGuid();
+            nuovo.PeopleId = p.PeopleId;
+            nuovo.ValidFrom = new DateTime(2025, 1, 1);
+            ds.TimeTable.AddTimeTableRow(nuovo);
+            DbPeople.Update(ds);
+            foreach (DSet_People.TimeTableRow t in DbPeople.GetPeople(p.PeopleId).TimeTable)
+                using (XtraFormPeopleWorkTime f = new XtraFormPeopleWorkTime(p.PeopleId, t.TimeTableId))
+                    Assert.Equal(t.TimeTableId, ((System.Data.DataRowView)Campo<BindingSource>(f, "bsTimeTable").Current)["TimeTableId"]);
+        }
+
+        [Fact]
         public void Orario_Eliminato()
         {
             Guid zeta = Azienda("Zeta");

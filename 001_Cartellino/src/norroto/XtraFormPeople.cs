@@ -86,7 +86,6 @@ namespace Cartellino.norroto
                 bsPeople.SuspendBinding();
                 ZenvaLix.DSet_People DS = ZenvaLix.db.DbPeople.Update(DS_People);
                 DS_People.AcceptChanges();
-                bsPeople.ResumeBinding();
 
                 ret = true;
             }
@@ -96,6 +95,8 @@ namespace Cartellino.norroto
             }
             finally
             {
+                // Binding resumes after a failed update too, so the editors keep following the data.
+                bsPeople.ResumeBinding();
                 Cursor.Current = Cursors.Default;
             }
             return ret;
@@ -103,7 +104,7 @@ namespace Cartellino.norroto
 
         /// <summary>
         /// Returns false only on Cancel or a failed save, and callers then abort their action. No
-        /// discards the pending changes from the caller's point of view.
+        /// discards the pending changes.
         /// </summary>
         private bool ChekForSave()
         {
@@ -136,6 +137,7 @@ namespace Cartellino.norroto
                     }
                     else if (dr == DialogResult.No)
                     {
+                        DS_People.RejectChanges();
                         ret = true;
                     }
                     else if (dr == DialogResult.Cancel)
@@ -303,6 +305,8 @@ namespace Cartellino.norroto
             // Il record da cancellare devo sincronizzarlo con il DB 
             Validate();
             bsPeople.EndEdit();
+            // The person is kept by row: discarded edits may move or drop it in the sorted list.
+            ZenvaLix.DSet_People.PeopleRow row = CurrentPeopleRow;
 
             // Se ci sono modifiche in corso le salvo
             if (DS_People.HasChanges())
@@ -313,7 +317,7 @@ namespace Cartellino.norroto
                     MessageBoxButtons.OK, 
                     MessageBoxIcon.Information);
 
-                // Saving first means the Update below carries only the delete.
+                // Saving first, or discarding with No, means the Update below carries only the delete.
                 if (!ChekForSave())
                 {
                     return;
@@ -324,8 +328,8 @@ namespace Cartellino.norroto
             {
                 Cursor.Current = Cursors.WaitCursor;
 
-                // Rimuove il record corrente
-                bsPeople.RemoveCurrent();
+                // Rimuove il record corrente (a new person discarded with No is already gone)
+                row.Delete();
 
                 Validate();
                 bsPeople.EndEdit();
@@ -341,6 +345,8 @@ namespace Cartellino.norroto
             }
             catch (Exception ex)
             {
+                // A failed update must not leave the binding suspended.
+                bsPeople.ResumeBinding();
                 MessageBox.Show(this, ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally

@@ -231,13 +231,14 @@ namespace Cartellino.norroto {
 
                 // Marks everything as saved, so a later close does not ask again.
                 DS_People.AcceptChanges();
-                this.bsPeople.ResumeBinding();
                 ret = true;
             }
             catch (Exception ex) {
                 System.Windows.Forms.MessageBox.Show(this, ex.Message, System.Windows.Forms.Application.ProductName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             finally {
+                // Binding resumes after a failed update too, so the editors keep following the data.
+                this.bsPeople.ResumeBinding();
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
             }
             return ret;

@@ -1323,7 +1323,9 @@ public partial class XtraFormPeopleWorkTime : global::DevExpress.XtraEditors.Xtr
                 bsTimeTable.EndEdit();
                 bsTimeTable.Position = bsTimeTable.IndexOf(newPeople);
                 bsTimeTable_PositionChanged(bsTimeTable, EventArgs.Empty);
-            } 
+            } else {
+                bsTimeTable.Position = itemPos;
+            }
             bsTimeTable_PositionChanged(bsTimeTable, EventArgs.Empty);
             this.chkHourRange_CheckedChanged(this.chkHourRange, EventArgs.Empty);
 
