@@ -150,15 +150,12 @@ namespace Cartellino
                     }
                 }
             }
-            if( ok )
+            // Files are deleted only after a successful save, so a failed save leaves them in
+            // place for the next run and counts as a blocking error.
+            if( ok && cDBDatiPerCalcoli.SalvaFasce( _fasce ) )
             {
-                // Files are deleted only after a successful save, so a failed save leaves them in
-                // place for the next run.
-                if( cDBDatiPerCalcoli.SalvaFasce( _fasce ) )
-                {
-                    // Se salvataggio OK allora cancello i dati
-                    cParseDataFile.cleanDirectory(Program.EmailDataPath);
-                }
+                // Se salvataggio OK allora cancello i dati
+                cParseDataFile.cleanDirectory(Program.EmailDataPath);
                 cDBCartellino.creaCartelliniMancanti();
                 DialogResult = DialogResult.OK;
             }

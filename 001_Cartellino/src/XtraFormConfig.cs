@@ -57,10 +57,11 @@ namespace Cartellino {
                     this.textEditServerPort.Text = _company.POP3Port.ToString();
                     this.textEditServerUser.Text = _company.POP3User;
                 } else {
-                    this.textEditServer.Text = null;
+                    // Server, port and user saved with an empty password are shown all the same.
+                    this.textEditServer.Text = _company.POP3Server;
                     this.textEditServerPassword.Text = null;
-                    this.textEditServerPort.Text = null;
-                    this.textEditServerUser.Text = null;
+                    this.textEditServerPort.Text = _company.POP3Port.ToString();
+                    this.textEditServerUser.Text = _company.POP3User;
                 }
             }
         }

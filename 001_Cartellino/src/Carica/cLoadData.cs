@@ -14,6 +14,8 @@ namespace Cartellino.Carica
 
 		public static void loadDataFromPath(string strDirectory)
 		{
+			// Swipes of an earlier call, saved or not, must not be inserted again.
+			_rawSurvey.Clear();
 			string[] files = Directory.GetFiles(Program.EmailDataPath, "*.TXT", SearchOption.TopDirectoryOnly);
 
 			foreach (string file in files)

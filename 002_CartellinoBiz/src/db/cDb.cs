@@ -57,7 +57,8 @@ namespace CartellinoBiz.db
         }
 
         /// <summary>
-        /// Inserts one Fasce row per slot in _lf; an empty list inserts nothing.
+        /// Inserts one Fasce row per slot in _lf, on its own connection to the program's database
+        /// (the one holding Fasce); an empty list inserts nothing.
         /// </summary>
         public static void Update(ListaFascie _lf)
         {
@@ -69,6 +70,7 @@ namespace CartellinoBiz.db
                   "SoggettoId, BadgeId, WorkAreaId, Data, Inizio, Fine" +
                   ") VALUES (" +
                   "@SoggettoId, @BadgeId, @WorkAreaId, @Data, @Inizio, @Fine);");
+            cmd.Connection = new OleDbConnection(SELLEZO.Classi.DAL.ACCESS.AccessConnessione.DBConnectionString());
 
             cmd.Parameters.Add("@SoggettoId", OleDbType.Guid, 16, "SoggettoId");
             // Badge and work area ids are bound as fixed five-character strings.
@@ -80,11 +82,12 @@ namespace CartellinoBiz.db
             
             try
             {
+                cmd.Connection.Open();
                 cmd.Prepare();
                 foreach(Fascia f in _lf)
                 {
-                    // SoggettoId is always written as Guid.Empty, whatever the slot holds.
-                    cmd.Parameters["@SoggettoId"].Value = Guid.Empty;
+                    // The slot's own subject.
+                    cmd.Parameters["@SoggettoId"].Value = f.SoggettoId;
                     cmd.Parameters["@BadgeId"].Value = f.BadgeId;
                     // The reader id of the slot goes into the WorkAreaId column.
                     cmd.Parameters["@WorkAreaId"].Value = f.ReaderId;
@@ -104,8 +107,6 @@ namespace CartellinoBiz.db
                     cmd.ExecuteNonQuery();
 
                 }
-
-                cmd = new OleDbCommand();
             }
             catch (OleDbException exc)
             {
@@ -114,6 +115,12 @@ namespace CartellinoBiz.db
             catch (Exception exc)
             {
                 throw exc;
+            }
+            finally
+            {
+                // Connection and command are released after success and failure alike.
+                cmd.Connection.Close();
+                cmd.Dispose();
             }
         }
     }
