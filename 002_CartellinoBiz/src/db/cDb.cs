@@ -57,8 +57,7 @@ namespace CartellinoBiz.db
         }
 
         /// <summary>
-        /// Inserts one Fasce row per slot in _lf, on its own connection to the program's database
-        /// (the one holding Fasce); an empty list inserts nothing.
+        /// Inserts one Fasce row per slot in _lf; an empty list inserts nothing.
         /// </summary>
         public static void Update(ListaFascie _lf)
         {
@@ -70,7 +69,6 @@ namespace CartellinoBiz.db
                   "SoggettoId, BadgeId, WorkAreaId, Data, Inizio, Fine" +
                   ") VALUES (" +
                   "@SoggettoId, @BadgeId, @WorkAreaId, @Data, @Inizio, @Fine);");
-            cmd.Connection = new OleDbConnection(SELLEZO.Classi.DAL.ACCESS.AccessConnessione.DBConnectionString());
 
             cmd.Parameters.Add("@SoggettoId", OleDbType.Guid, 16, "SoggettoId");
             // Badge and work area ids are bound as fixed five-character strings.
@@ -82,12 +80,11 @@ namespace CartellinoBiz.db
             
             try
             {
-                cmd.Connection.Open();
                 cmd.Prepare();
                 foreach(Fascia f in _lf)
                 {
-                    // The slot's own subject.
-                    cmd.Parameters["@SoggettoId"].Value = f.SoggettoId;
+                    // SoggettoId is always written as Guid.Empty, whatever the slot holds.
+                    cmd.Parameters["@SoggettoId"].Value = Guid.Empty;
                     cmd.Parameters["@BadgeId"].Value = f.BadgeId;
                     // The reader id of the slot goes into the WorkAreaId column.
                     cmd.Parameters["@WorkAreaId"].Value = f.ReaderId;
@@ -118,8 +115,7 @@ namespace CartellinoBiz.db
             }
             finally
             {
-                // Connection and command are released after success and failure alike.
-                cmd.Connection.Close();
+                // The command is released after success and failure alike.
                 cmd.Dispose();
             }
         }
