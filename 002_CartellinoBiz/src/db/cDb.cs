@@ -104,8 +104,6 @@ namespace CartellinoBiz.db
                     cmd.ExecuteNonQuery();
 
                 }
-
-                cmd = new OleDbCommand();
             }
             catch (OleDbException exc)
             {
@@ -114,6 +112,11 @@ namespace CartellinoBiz.db
             catch (Exception exc)
             {
                 throw exc;
+            }
+            finally
+            {
+                // The command is released after success and failure alike.
+                cmd.Dispose();
             }
         }
     }
