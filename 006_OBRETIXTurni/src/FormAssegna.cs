@@ -270,10 +270,11 @@ namespace OBRETIX.Turni
 
         private void FormAssegna_Load(object sender, EventArgs e)
         {
-            // The year and month default to today, but the grid is only laid out when CARICA is
-            // pressed. Until then the band Tags hold no weekday.
+            // The year and month default to today, and the grid is laid out for them as CARICA
+            // would, so the band Tags hold a weekday before the first popup.
             this.textEditAnno.Text = DateTime.Now.Year.ToString();
             this.comboBoxEditMese.SelectedIndex = DateTime.Now.Month - 1;
+            LayOutGriglia(DateTime.Now.Year, DateTime.Now.Month);
             this.bindingSourceAssegnazione.Add(new cPianificazioneMensile(2007, 7, Guid.NewGuid(), "Mario Bianchi"));
         }
 
@@ -574,8 +575,8 @@ namespace OBRETIX.Turni
         private void listBoxControlAssenze_DoubleClick(object sender, EventArgs e)
         {
             // For an absence, the cell shows the reason's Sigla (the list's ValueMember), not its
-            // VoceElenco text. SelectedValue.ToString() throws NullReferenceException when nothing
-            // is selected.
+            // VoceElenco text. With nothing selected (an empty list) there is nothing to write.
+            if (listBoxControlAssenze.SelectedValue == null) return;
             this._risPopUpFascia = listBoxControlAssenze.SelectedValue.ToString();
             this._risPopUpTurno = Guid.Empty;
             (((DevExpress.XtraEditors.PopupContainerControl)(listBoxControlAssenze.Parent.Parent.Parent)).OwnerEdit as DevExpress.XtraEditors.PopupContainerEdit).ClosePopup();

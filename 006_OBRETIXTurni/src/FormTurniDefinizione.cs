@@ -42,7 +42,8 @@ namespace OBRETIX.Turni
 
         /// <summary>
         /// Handler for the "Nuovo..." button. The edit dialog fills t, and on OK a new cTurno takes
-        /// its dbId, Sigla and Descrizione. The list is reloaded so the new shift can be picked.
+        /// its dbId, Sigla and Descrizione. The list is reloaded and the new shift is picked in it,
+        /// so the form loads and shows the new shift, not the one shown before.
         /// </summary>
         private void simpleButton2_Click(object sender, EventArgs e)
         {
@@ -54,6 +55,7 @@ namespace OBRETIX.Turni
                 _turnoCorrente.Sigla = t.Sigla;
                 _turnoCorrente.Descrizione = t.Descrizione;
                 LoadDataSource();
+                this.lookUpEditElencoTurni.EditValue = t.dbId;
             }
         }
 
@@ -87,6 +89,9 @@ namespace OBRETIX.Turni
             }
             else
             {
+                // Back to Lunedi while the shift being left is still current, then no shift is current.
+                this.xtraTabControlSettimana.SelectedTabPageIndex = 0;
+                _turnoCorrente = null;
                 this.EnabledForm();
             }
         }
@@ -94,7 +99,7 @@ namespace OBRETIX.Turni
         private void xtraTabControlSettimana_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
             //Aggiorna il datasource corrente
-            this.cTurniBaseBindingSource.EndEdit();
+            this.cTurnoFasceBindingSource.EndEdit();
             cTurnoFasce ltf = new cTurnoFasce();
             foreach (cTurnoFascia tb in this.cTurnoFasceBindingSource.List)
             {

@@ -18,11 +18,12 @@ namespace OBRETIX.Turni.DAL
             cAssenzaGiustificativi aG = new cAssenzaGiustificativi();
             cAccessDBWorkTime connessione = new cAccessDBWorkTime();
             OleDbDataReader r = connessione.getDataReader("SELECT Id, Descrizione, Storico FROM GiustificativoAssenza");
-            while (r.Read())
+            while (r != null && r.Read())
             {
                 aG.Add(new cAssenzaGiustificativo(r.GetString(0), r.GetString(1), r.GetBoolean(2)));
             }
-            r.Close();
+            if (r != null) { r.Close(); }
+            connessione.chiudiConnessione();
             return aG;
         }
     }

@@ -55,8 +55,8 @@ namespace OBRETIX.Turni.DAL
         }
 
         /// <summary>
-        /// Neither the reader nor the connection is closed here; both are dropped when the method
-        /// returns.
+        /// The reader and the connection are closed before the method returns. A failed query
+        /// (shown by getDataReader) gives no slots.
         /// </summary>
         private static cTurnoFasce getTurnoFasceByIdTurno(Guid uid)
         {
@@ -66,12 +66,14 @@ namespace OBRETIX.Turni.DAL
             cmd.Parameters["@IdTurno"].Value = uid;
             cAccessDBTurni connessione = new cAccessDBTurni();
             OleDbDataReader r = connessione.getDataReader(cmd);
-            while (r.Read())
+            while (r != null && r.Read())
             {
                 // Giorno is read back as a DayOfWeek number, the same encoding that
                 // setDayOfWeekToInt writes.
                 tFasce.Add(new cTurnoFascia(r.GetGuid(0), r.GetString(1), (DayOfWeek)r.GetInt32(2), r.GetDateTime(3), r.GetDateTime(4),false));
             }
+            if (r != null) { r.Close(); }
+            connessione.chiudiConnessione();
 
            return tFasce;
         }
@@ -163,6 +165,7 @@ namespace OBRETIX.Turni.DAL
             {
                 tr.Rollback();
             }
+            connessione.chiudiConnessione();
 
 
             return executed;
@@ -208,21 +211,21 @@ namespace OBRETIX.Turni.DAL
             cTurnoBase tb = null;
             cAccessDBTurni connessione = new cAccessDBTurni();
             OleDbDataReader r = connessione.getDataReader("SELECT Id, Sigla, Descrizione, Archiviato FROM Turni WHERE Archiviato = 0");
-            while (r.Read())
+            while (r != null && r.Read())
             {
                 tb = new cTurnoBase(r.GetGuid(0));
                 tb.Sigla = cAccessConnessione.getStringFieldOrParameter(r[1]);
                 tb.Descrizione = cAccessConnessione.getStringFieldOrParameter(r[2]);
                 turni.Add(tb);
             }
-            r.Close();
+            if (r != null) { r.Close(); }
             connessione.chiudiConnessione();
             return turni;
         }
 
         /// <summary>
-        /// Loads only the id, code and day of each band for the shift, with no times. The
-        /// connection is not closed here.
+        /// Loads only the id, code and day of each band for the shift, with no times. The reader
+        /// and the connection are closed before it returns.
         /// </summary>
         public static cFasceDaAssegnare getFasceDaAssegnareByIdTurno(Guid uid)
         {
@@ -234,12 +237,13 @@ namespace OBRETIX.Turni.DAL
             cAccessDBTurni connessione = new cAccessDBTurni();
 
             OleDbDataReader r = connessione.getDataReader(cmd);
-            while (r.Read())
+            while (r != null && r.Read())
             {
                 faDaAssegnare = new cFasciaDaAssegnare(r.GetGuid(0), r.GetString(1), (DayOfWeek)r.GetInt32(2));
                 fDaAssegnare.Add(faDaAssegnare);
             }
-            r.Close();
+            if (r != null) { r.Close(); }
+            connessione.chiudiConnessione();
             
             return fDaAssegnare;
         }

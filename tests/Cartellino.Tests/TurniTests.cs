@@ -1,7 +1,10 @@
 using System;
 using System.Data.Common;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -50,6 +53,39 @@ namespace Cartellino.Tests
         }
 
         public static int Indice(Form f, string combo) { return Campo<ComboBoxEdit>(f, combo).SelectedIndex; }
+
+        /// <summary>"Nuovo..." apre FormTurniEdit modale: la si compila e conferma dal suo ciclo di messaggi.</summary>
+        public static void Nuovo(FormTurniDefinizione f, string sigla, string descrizione)
+        {
+            int giri = 0;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                FormTurniEdit edit = Application.OpenForms.OfType<FormTurniEdit>().FirstOrDefault();
+                if (edit == null) { if (++giri > 100) timer.Stop(); return; }
+                timer.Stop();
+                Campo<TextBox>(edit, "textBoxSigla").Text = sigla;
+                Campo<TextBox>(edit, "textBoxDescrizione").Text = descrizione;
+                Clic(edit, "buttonOK_Click");
+                if (edit.Visible) edit.Close();
+            };
+            timer.Start();
+            Clic(f, "simpleButton2_Click");
+            timer.Dispose();
+        }
+
+        [DllImport("libc")] static extern int readlink(string percorso, byte[] destinazione, int lunghezza);
+
+        /// <summary>Descrittori di file del processo aperti su DB\DBWTTurni.mdb (connessioni rimaste aperte).</summary>
+        public static int DbTurniAperto()
+        {
+            byte[] b = new byte[4096];
+            return Directory.GetFileSystemEntries("/proc/self/fd").Count(fd =>
+            {
+                int n = readlink(fd, b, b.Length);
+                return n > 0 && Encoding.UTF8.GetString(b, 0, n).Contains("DBWTTurni.mdb");
+            });
+        }
     }
 
     public class TurniDefinizioneTests : DbFresco
@@ -66,22 +102,7 @@ namespace Cartellino.Tests
                 Assert.DoesNotContain("X1 - Turno X1", elenco.Items.Cast<string>());
                 Assert.False(Campo<SimpleButton>(f, "simpleButtonSalva").Enabled);
 
-                // "Nuovo..." apre FormTurniEdit modale: la si compila e conferma dal suo ciclo di messaggi.
-                int giri = 0;
-                Timer timer = new Timer { Interval = 50 };
-                timer.Tick += (s, e) =>
-                {
-                    FormTurniEdit edit = Application.OpenForms.OfType<FormTurniEdit>().FirstOrDefault();
-                    if (edit == null) { if (++giri > 100) timer.Stop(); return; }
-                    timer.Stop();
-                    Campo<TextBox>(edit, "textBoxSigla").Text = "N1";
-                    Campo<TextBox>(edit, "textBoxDescrizione").Text = "Notte";
-                    Clic(edit, "buttonOK_Click");
-                    if (edit.Visible) edit.Close();
-                };
-                timer.Start();
-                Clic(f, "simpleButton2_Click");
-                timer.Dispose();
+                TurniDati.Nuovo(f, "N1", "Notte");
                 Assert.Contains("N1 - Notte", elenco.Items.Cast<string>());
             }
             Assert.Contains(cDBTurni.turniAttivi(), t => t.Sigla == "N1" && t.Descrizione == "Notte");
@@ -158,6 +179,38 @@ namespace Cartellino.Tests
             Assert.Single(cDBTurni.getTurnoById(mat.dbId).Martedi);
             Assert.Single(cDBTurni.getTurnoById(pom.dbId).Martedi);
         }
+
+        [Fact]
+        public void NuovoTurnoSostituisceQuelloMostrato()
+        {
+            cTurno vec = TurniDati.Turno("VEC");
+            using (FormTurniDefinizione f = new FormTurniDefinizione())
+            {
+                Campo<LookUpEdit>(f, "lookUpEditElencoTurni").EditValue = vec.dbId;
+                XtraTabControl settimana = Campo<XtraTabControl>(f, "xtraTabControlSettimana");
+                settimana.SelectedTabPageIndex = 1;
+                TurniDati.Nuovo(f, "NUO", "Nuovo");
+                Assert.Equal(0, TurniDati.Indice(f, "comboBoxEditEntAnt"));
+                Assert.Empty(Campo<BindingSource>(f, "cTurnoFasceBindingSource").List);
+                settimana.SelectedTabPageIndex = 1;
+                Clic(f, "simpleButtonSalva_Click");
+            }
+            cTurno nuovo = cDBTurni.getTurnoById(cDBTurni.turniAttivi().Single(t => t.Sigla == "NUO").dbId);
+            Assert.Equal(new object[] { 0, 0 }, new object[] { nuovo.EntrataAnticipo, nuovo.TutteLeFasce.Count });
+            Assert.Equal(2, cDBTurni.getTurnoById(vec.dbId).TutteLeFasce.Count);
+        }
+
+        [Fact]
+        public void TurnoCaricatoSenzaLasciareApertoIlDatabase()
+        {
+            cTurno t = TurniDati.Turno("DB1");
+            using (FormTurniDefinizione f = new FormTurniDefinizione())
+            {
+                int aperti = TurniDati.DbTurniAperto();
+                Campo<LookUpEdit>(f, "lookUpEditElencoTurni").EditValue = t.dbId;
+                Assert.Equal(aperti, TurniDati.DbTurniAperto());
+            }
+        }
     }
 
     public class AssegnaTests : DbFresco
@@ -182,6 +235,28 @@ namespace Cartellino.Tests
                 Clic(f, "simpleButton1_Click");
                 Assert.True(Campo<DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn>(f, "colG31").Visible);
                 Assert.Equal("Domenica", Campo<DevExpress.XtraGrid.Views.BandedGrid.GridBand>(f, "gridBand31G").Caption);
+            }
+        }
+
+        [Fact]
+        public void PopupPrimaDiCaricaEConAssenzeVuote()
+        {
+            cTurno t = TurniDati.Turno("P2");
+            DateTime lunedi = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
+            while (lunedi.DayOfWeek != DayOfWeek.Monday) lunedi = lunedi.AddDays(1);
+            using (FormAssegna f = new FormAssegna())
+            {
+                f.Show();
+                // Senza turno scelto l'elenco delle assenze è vuoto: il doppio clic non scrive nulla.
+                ApriPopup(f, "colG01");
+                Clic(f, "listBoxControlAssenze_DoubleClick", Campo<ListBoxControl>(f, "listBoxControlAssenze"));
+                Assert.Null(((cPianificazioneMensile)Campo<BindingSource>(f, "bindingSourceAssegnazione")[0]).G01);
+
+                Campo<LookUpEdit>(f, "lookUpEditElencoTurni").EditValue = t.dbId;
+                ApriPopup(f, "colG" + lunedi.Day.ToString("00"));
+                ListBoxControl turni = Campo<ListBoxControl>(f, "listBoxControlTurni");
+                Assert.Equal("Lu:08.00-12.00", ((cTurnoFascia)Assert.Single((cTurnoFasce)turni.DataSource)).Sigla);
+                f.Close();
             }
         }
 

@@ -31,15 +31,15 @@ namespace OBRETIX.Turni.Biz.turni
         /// </summary>
         private int _pausaPranzo = 0;
         /// <summary>
-        /// The seven per-day slot lists start null and are created only by the Guid constructor.
+        /// Each constructor starts the seven per-day slot lists empty.
         /// </summary>
-        private cTurnoFasce _lunedi = null;
-        private cTurnoFasce _martedi = null;
-        private cTurnoFasce _mercoledi = null;
-        private cTurnoFasce _giovedi = null;
-        private cTurnoFasce _venerdi = null;
-        private cTurnoFasce _sabato = null;
-        private cTurnoFasce _domenica = null;
+        private cTurnoFasce _lunedi = new cTurnoFasce();
+        private cTurnoFasce _martedi = new cTurnoFasce();
+        private cTurnoFasce _mercoledi = new cTurnoFasce();
+        private cTurnoFasce _giovedi = new cTurnoFasce();
+        private cTurnoFasce _venerdi = new cTurnoFasce();
+        private cTurnoFasce _sabato = new cTurnoFasce();
+        private cTurnoFasce _domenica = new cTurnoFasce();
         #endregion
 
         #region Constructors
@@ -195,8 +195,8 @@ namespace OBRETIX.Turni.Biz.turni
                 // The items are shared with the daily lists, not copied, so editing a slot from
                 // this list also changes it in its day.
                 cTurnoFasce _lct = new cTurnoFasce();
-                // AddRange throws ArgumentNullException if a day list is null, for example after
-                // the parameterless constructor or after setting a day to null.
+                // AddRange throws ArgumentNullException if a day list is null, that is after
+                // setting a day to null.
                 _lct.AddRange(_lunedi);
                 _lct.AddRange(_martedi);
                 _lct.AddRange(_mercoledi);

@@ -67,8 +67,8 @@ namespace OBRETIX.Turni.DAL.ACCESS
         }
 
         /// <summary>
-        /// Returns null if the query fails, so callers looping on Read will throw on failure. The
-        /// reader keeps the shared connection busy until it is closed.
+        /// Returns null if the query fails, after showing the error, so callers check for null
+        /// before reading. The reader keeps the shared connection busy until it is closed.
         /// </summary>
         public OleDbDataReader getDataReader(String sSql)
         {
@@ -112,7 +112,7 @@ namespace OBRETIX.Turni.DAL.ACCESS
 
         /// <summary>
         /// Runs a single command outside any transaction and returns false after showing the error.
-        /// On success the connection is closed.
+        /// The connection is closed on success and on failure.
         /// </summary>
         public bool eseguiComandoPrepare(OleDbCommand oComando)
         {
@@ -136,12 +136,17 @@ namespace OBRETIX.Turni.DAL.ACCESS
                 MessageBox.Show(string.Format("Attenzione:\n\r{0}", ex.Message), "eseguiComandoPrepare - Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 result = false;
             }
+            finally
+            {
+                chiudiConnessione();
+            }
             return result;
         }
 
         /// <summary>
         /// On failure the error is shown and an empty table is returned, so an error looks the same
-        /// as "no rows". The message titles here reuse the eseguiComandoPrepare name.
+        /// as "no rows". The message titles here reuse the eseguiComandoPrepare name. The
+        /// connection is closed either way.
         /// </summary>
         public DataTable getTabella(OleDbCommand oCmd)
         {
@@ -160,6 +165,10 @@ namespace OBRETIX.Turni.DAL.ACCESS
             catch (Exception ex)
             {
                 MessageBox.Show(string.Format("Attenzione:\n\r{0}", ex.Message), "eseguiComandoPrepare - Exception", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                chiudiConnessione();
             }
             return tab;
         }
