@@ -39,16 +39,19 @@ namespace Cartellino.Tests
         {
             DSet_People ds = new DSet_People();
             DSet_People.PeopleRow p = ds.People.AddPeopleRow(Guid.NewGuid(), azienda, nome, cognome, null, null, null);
-            if (orario)
-            {
-                DSet_People.TimeTableRow t = ds.TimeTable.NewTimeTableRow();
-                t.TimeTableId = Guid.NewGuid();
-                t.PeopleId = p.PeopleId;
-                t.ValidFrom = new DateTime(2024, 1, 1);
-                ds.TimeTable.AddTimeTableRow(t);
-            }
+            if (orario) Orario(ds, p.PeopleId, new DateTime(2024, 1, 1));
             DbPeople.Update(ds);
             return p;
+        }
+
+        /// <summary>A new timetable of the person, valid from the given day.</summary>
+        static void Orario(DSet_People ds, Guid persona, DateTime dal)
+        {
+            DSet_People.TimeTableRow t = ds.TimeTable.NewTimeTableRow();
+            t.TimeTableId = Guid.NewGuid();
+            t.PeopleId = persona;
+            t.ValidFrom = dal;
+            ds.TimeTable.AddTimeTableRow(t);
         }
 
         /// <summary>Types into the named editor as the user does: enters it, writes, and validates it.</summary>
@@ -265,11 +268,7 @@ namespace Cartellino.Tests
         {
             DSet_People.PeopleRow p = Persona(Azienda("Kappa"), "Moro", "Ada", orario: true);
             DSet_People ds = DbPeople.GetPeople(p.PeopleId);
-            DSet_People.TimeTableRow nuovo = ds.TimeTable.NewTimeTableRow();
-            nuovo.TimeTableId = Guid.NewGuid();
-            nuovo.PeopleId = p.PeopleId;
-            nuovo.ValidFrom = new DateTime(2025, 1, 1);
-            ds.TimeTable.AddTimeTableRow(nuovo);
+            Orario(ds, p.PeopleId, new DateTime(2025, 1, 1));
             DbPeople.Update(ds);
             foreach (DSet_People.TimeTableRow t in DbPeople.GetPeople(p.PeopleId).TimeTable)
                 using (XtraFormPeopleWorkTime f = new XtraFormPeopleWorkTime(p.PeopleId, t.TimeTableId))
