@@ -183,7 +183,7 @@ namespace SELLEZO.Classi.Orario
 		//------------------------------------------------
 		// restituisce date convertendo il solo tempo
 		//------------------------------------------------
-		private DateTime TimeSpamToDateTime(TimeSpan t)
+		private DateTime TimeSpanToDateTime(TimeSpan t)
 		{
 			return new DateTime(2007, 1, 1, t.Hours, t.Minutes, 0);
 		}

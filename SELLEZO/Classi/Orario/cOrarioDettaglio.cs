@@ -3,8 +3,8 @@ using System;
 namespace SELLEZO.Classi.Orario
 {
   /// <summary>
-  /// The class is marked [Serializable], so its field layout matters to stored copies; renaming or
-  /// removing a field, even a misspelled one, changes what gets written and read.
+  /// Stored as XML by cOrario.getXML, which writes the public properties, so renaming or removing
+  /// a property changes what gets written and read.
   /// </summary>
   [Serializable]
   public class cOrarioDettaglio
@@ -21,7 +21,7 @@ namespace SELLEZO.Classi.Orario
     private int _pausaPranzo = 0;
     private bool _straordinarioPermesso = false;
     private int _straordinarioMinimo = 0;
-    private int _straordianrioMassimo = 0;
+    private int _straordinarioMassimo = 0;
 
     /// <summary>
     /// Every day and both rounding rules start as new objects, so a freshly built instance can call
@@ -194,11 +194,11 @@ namespace SELLEZO.Classi.Orario
     {
       get
       {
-        return _straordianrioMassimo;
+        return _straordinarioMassimo;
       }
       set
       {
-        _straordianrioMassimo = value;
+        _straordinarioMassimo = value;
       }
     }
 
