@@ -144,7 +144,7 @@ namespace SELLEZO.Classi.Generale
 
             // durata a ore maggiore di un ora
             if (m > 60) {
-                ore = (int)m / 60;
+                ore = m / 60;
                 minuti = m % 60;
                 t = ore.ToString() + (ore > 1 ? " ore" : " ora") + (minuti > 0 ? " e " + minuti.ToString() + " minuti": string.Empty );
 

@@ -18,7 +18,7 @@ namespace SELLEZO.Classi.Orario
 		/// <summary>
 		/// Defaults to no rounding, so a parameterless instance leaves times unchanged.
 		/// </summary>
-		private string _direzione = "X";
+		private string _direzione = NON_ARROTONDARE;
 		private int _minuti = 0;
 		public cArrotondamento()
 		{}

@@ -192,7 +192,7 @@ namespace SELLEZO.Classi.Orario
 		/// </summary>
 		public decimal getOrdinarioByDate(DateTime dt)
 		{
-			decimal r = (decimal)0;
+			decimal r = 0;
 			// Any day that is not Monday to Saturday falls into the Sunday schedule.
 			switch (dt.DayOfWeek)
 			{

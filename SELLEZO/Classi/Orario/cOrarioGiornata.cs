@@ -8,7 +8,7 @@ namespace SELLEZO.Classi.Orario
 	[Serializable]	
 	public class cOrarioGiornata
 	{
-		private decimal _ordinario = (decimal)0;
+		private decimal _ordinario = 0;
 		/// <summary>
 		/// Index and value are minutes since midnight, 0 to 1439. Each entry is the rounded minute
 		/// for a clock-in at that minute.
