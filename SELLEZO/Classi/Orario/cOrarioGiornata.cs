@@ -190,31 +190,26 @@ namespace SELLEZO.Classi.Orario
 		//------------------------------------------------------------------------
 		public TimeSpan getEntrataArrotondata(TimeSpan ora)
 		{
-			TimeSpan ts = new TimeSpan(0, 0, 0);
 			int ArrMinuti = 0;
 			int Minuti = cUtili.TimeSpanInMinuti(ora);
 			// The time must fall within a single day, since minute 1440 or more is outside the
 			// table.
 			ArrMinuti = this._arrotondaEntrate[Minuti];
-			ts = cUtili.MinutiToTimeSpan(ArrMinuti);
-			return ts;
+			return cUtili.MinutiToTimeSpan(ArrMinuti);
 		}
 		
 		public TimeSpan getUscitaArrotondata(TimeSpan ora)
 		{
-			TimeSpan ts = new TimeSpan(0, 0, 0);
 			int ArrMinuti = 0;
 			int Minuti = cUtili.TimeSpanInMinuti(ora);
 			ArrMinuti = this._arrotondaUscite[Minuti];
-			ts = cUtili.MinutiToTimeSpan(ArrMinuti);
-			return ts;
+			return cUtili.MinutiToTimeSpan(ArrMinuti);
 		}
 		//------------------------------------------------------------------------
 		//  DATO UN ORARIO DATATIME DI USCITA/ENTRATA effettua arrotonda minuti
 		//------------------------------------------------------------------------
 		public DateTime getEntrataArrotondata(DateTime dt)
 		{
-			DateTime ndt = dt;
 			int ArrMinuti = 0;
 			int Minuti = cUtili.TimeSpanInMinuti(dt.TimeOfDay);
 			TimeSpan t = new TimeSpan(0, 0, 0);
@@ -222,20 +217,17 @@ namespace SELLEZO.Classi.Orario
 			t = cUtili.MinutiToTimeSpan(ArrMinuti);
 			// Keeps the date and replaces the time with the rounded minute. Seconds are dropped.
 			// Rounding up past 23:59 gives midnight of the next day.
-			ndt = dt.Date.Add(t);
-			return ndt;
+			return dt.Date.Add(t);
 		}
 		
 		public DateTime getUscitaArrotondata(DateTime dt)
 		{
-			DateTime ndt = dt;
 			int ArrMinuti = 0;
 			int Minuti = cUtili.TimeSpanInMinuti(dt.TimeOfDay);
 			TimeSpan t = new TimeSpan(0, 0, 0);
 			ArrMinuti = this._arrotondaUscite[Minuti];
 			t = cUtili.MinutiToTimeSpan(ArrMinuti);
-			ndt = dt.Date.Add(t);
-			return ndt;
+			return dt.Date.Add(t);
 		}
 		//------------------------------------------------------------------------
 		//  FUNZIONI PRIVATE
