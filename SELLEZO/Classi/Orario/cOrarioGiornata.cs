@@ -149,7 +149,7 @@ namespace SELLEZO.Classi.Orario
 			//------------------------------------------------
 			// metti arrotondamento sui dati orari in generale
 			//------------------------------------------------
-			// A step of 0 minutes leaves times unrounded, as X does.
+			// A step of 0 minutes leaves times unrounded, like NON_ARROTONDARE.
 			if (arrEntrate.Direzione != cArrotondamento.NON_ARROTONDARE && arrEntrate.Minuti > 0)// non eseguo le modifiche di arrotondamento sugli orari
 			{
 				this.arrotondaVettore(arrEntrate, 'E');
