@@ -259,16 +259,16 @@ namespace SELLEZO.Classi.DAL.ACCESS
 
         public static string dbFieldString(object oField)
         {
-            string retDate;
+            string retString;
             if (oField == DBNull.Value || oField == null)
             {
-                retDate = null;
+                retString = null;
             }
             else
             {
-                retDate = oField.ToString();
+                retString = oField.ToString();
             }
-            return retDate;
+            return retString;
         }
 
         public static object setdbFieldString(string str)
