@@ -12,8 +12,7 @@ namespace SELLEZO.Classi.DAL.ACCESS
     public static cCartellino getCartellinoById(Guid idc)
     {
       // This always returns null; no query is run.
-      cCartellino oCart = null;
-      return oCart;
+      return null;
     }
 
     #region getRigheCartellino
@@ -108,7 +107,6 @@ namespace SELLEZO.Classi.DAL.ACCESS
     {
       cCartellini oCart = new cCartellini();
       cCartellino oC = null;
-      int amTemp = 0;
       System.Data.OleDb.OleDbCommand oCmd = new System.Data.OleDb.OleDbCommand(
         "SELECT Id, AnnoMese, IdSoggetto, ReadOnly, Annotazioni, Nominativo, CodiceFiscale, Qualifica, Testo, Testo2, Testo3, OreOrdinario, OreStraordinario, OreAssenza " +
         "FROM Cartellino WHERE ReadOnly = 0 AND IdSoggetto = ? ORDER BY AnnoMese DESC;");
@@ -121,8 +119,7 @@ namespace SELLEZO.Classi.DAL.ACCESS
         oC = new cCartellino(rs.GetGuid(0));
         oC.ReadOnly = rs.GetBoolean(3);
         oC.Soggetto = oSog;
-        amTemp = rs.GetInt32(1);
-        oC.AnnoMese = amTemp;
+        oC.AnnoMese = rs.GetInt32(1);
         oCart.Add(oC);
       }
       //Chiudo il reader
@@ -434,8 +431,7 @@ namespace SELLEZO.Classi.DAL.ACCESS
       oCmd.Parameters["@IdCartellino"].Value = cr.IdCartellino;
       //Data
       oCmd.Parameters["@Data"].Value = cr.Data.Date;
-      bool rv = AccessConnessione.eseguiComandoPrepare(oCmd);
-      return rv;
+      return AccessConnessione.eseguiComandoPrepare(oCmd);
     }
     #endregion
 
