@@ -593,7 +593,7 @@ namespace SELLEZO.Classi.DAL.ACCESS
           if (int.Parse(x) <= int.Parse(y))
             return 1;
           else
-            return -11;
+            return -1;
         }
       }
     }
