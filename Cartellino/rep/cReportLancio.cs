@@ -339,7 +339,7 @@ namespace Cartellino.rep
                     {
                         // The description column is left null here; the report has to get the
                         // reason text from elsewhere.
-                        ds.RiepilogoAssenze.AddRiepilogoAssenzeRow(cRow.IdAssenzaMotivo, (string)null, cRow.Assenza);
+                        ds.RiepilogoAssenze.AddRiepilogoAssenzeRow(cRow.IdAssenzaMotivo, null, cRow.Assenza);
                     }
                     else
                     {
