@@ -24,7 +24,6 @@ namespace Cartellino
         bool _firstLoad = true;
 
         public FormMain()
-
         {
             InitializeComponent();
         }
