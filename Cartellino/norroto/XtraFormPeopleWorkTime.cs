@@ -48,9 +48,8 @@ namespace Cartellino.norroto {
         /// can be compared and subtracted. Seconds are dropped. For example, 08:30:45 on any date
         /// becomes 1 January 200, 08:30:00.
         /// </summary>
-        DateTime SetayZero(DateTime dt) {
-            DateTime dt1 = new DateTime(200, 1, 1, dt.Hour, dt.Minute, 0, 0);
-            return dt1;
+        DateTime SetDayZero(DateTime dt) {
+            return new DateTime(200, 1, 1, dt.Hour, dt.Minute, 0, 0);
         }
 
         /// <summary>
@@ -79,21 +78,21 @@ namespace Cartellino.norroto {
             if (m_UpdateTimeTableDet || e.Action == System.Data.DataRowAction.Commit)
                 return;
             m_UpdateTimeTableDet = true;
-            e.Row.Begin = SetayZero(e.Row.Begin);
+            e.Row.Begin = SetDayZero(e.Row.Begin);
             if (!e.Row.IsBeginAdvanceNull()) {
-                e.Row.BeginAdvance = SetayZero(e.Row.BeginAdvance);
+                e.Row.BeginAdvance = SetDayZero(e.Row.BeginAdvance);
             }
             if (!e.Row.IsBeginDelayNull()) {
-                e.Row.BeginDelay = SetayZero(e.Row.BeginDelay);
+                e.Row.BeginDelay = SetDayZero(e.Row.BeginDelay);
             }
             if (!e.Row.IsEndNull()) {
-                e.Row.End = SetayZero(e.Row.End);
+                e.Row.End = SetDayZero(e.Row.End);
             }
             if (!e.Row.IsEndAdvanceNull()) {
-                e.Row.EndAdvance = SetayZero(e.Row.EndAdvance);
+                e.Row.EndAdvance = SetDayZero(e.Row.EndAdvance);
             }
             if (!e.Row.IsEndDelayNull()) {
-                e.Row.EndDelay = SetayZero(e.Row.EndDelay);
+                e.Row.EndDelay = SetDayZero(e.Row.EndDelay);
             }
             UpdateWorkedHours();
             m_UpdateTimeTableDet = false;
