@@ -71,12 +71,12 @@ namespace Cartellino.norroto
             this.textEditBadge = new DevExpress.XtraEditors.TextEdit();
             this.textEditFiscalCode = new DevExpress.XtraEditors.TextEdit();
             this.textEditSerial = new DevExpress.XtraEditors.TextEdit();
-            this.textEditLastName = new DevExpress.XtraEditors.TextEdit();
+            this.textEditFirstName = new DevExpress.XtraEditors.TextEdit();
             this.listBoxControlPeople = new DevExpress.XtraEditors.ListBoxControl();
             this.ctxPeople = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.mnuPeople_Add = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuPeople_Delete = new System.Windows.Forms.ToolStripMenuItem();
-            this.textEditFirstName = new DevExpress.XtraEditors.TextEdit();
+            this.textEditLastName = new DevExpress.XtraEditors.TextEdit();
             this.layoutControlItem10 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
@@ -103,10 +103,10 @@ namespace Cartellino.norroto
             ((System.ComponentModel.ISupportInitialize)(this.textEditBadge.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditFiscalCode.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditSerial.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.textEditLastName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditFirstName.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.listBoxControlPeople)).BeginInit();
             this.ctxPeople.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.textEditFirstName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditLastName.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem10)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).BeginInit();
@@ -128,9 +128,9 @@ namespace Cartellino.norroto
             this.layoutControl1.Controls.Add(this.textEditBadge);
             this.layoutControl1.Controls.Add(this.textEditFiscalCode);
             this.layoutControl1.Controls.Add(this.textEditSerial);
-            this.layoutControl1.Controls.Add(this.textEditLastName);
-            this.layoutControl1.Controls.Add(this.listBoxControlPeople);
             this.layoutControl1.Controls.Add(this.textEditFirstName);
+            this.layoutControl1.Controls.Add(this.listBoxControlPeople);
+            this.layoutControl1.Controls.Add(this.textEditLastName);
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutControl1.HiddenItems.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.layoutControlItem10});
@@ -465,17 +465,17 @@ namespace Cartellino.norroto
             this.textEditSerial.Leave += new System.EventHandler(this.LeaveControl);
             this.textEditSerial.Enter += new System.EventHandler(this.EnterControl);
             // 
-            // textEditLastName
+            // textEditFirstName
             // 
-            this.textEditLastName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsPeople, "FirstName", true));
-            this.textEditLastName.Location = new System.Drawing.Point(447, 73);
-            this.textEditLastName.Name = "textEditLastName";
-            this.textEditLastName.Size = new System.Drawing.Size(294, 20);
-            this.textEditLastName.StyleController = this.layoutControl1;
-            this.textEditLastName.TabIndex = 7;
-            this.textEditLastName.Leave += new System.EventHandler(this.LeaveControl);
-            this.textEditLastName.Enter += new System.EventHandler(this.EnterControl);
-            this.textEditLastName.TextChanged += new System.EventHandler(this.OnDataChanged);
+            this.textEditFirstName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsPeople, "FirstName", true));
+            this.textEditFirstName.Location = new System.Drawing.Point(447, 73);
+            this.textEditFirstName.Name = "textEditFirstName";
+            this.textEditFirstName.Size = new System.Drawing.Size(294, 20);
+            this.textEditFirstName.StyleController = this.layoutControl1;
+            this.textEditFirstName.TabIndex = 7;
+            this.textEditFirstName.Leave += new System.EventHandler(this.LeaveControl);
+            this.textEditFirstName.Enter += new System.EventHandler(this.EnterControl);
+            this.textEditFirstName.TextChanged += new System.EventHandler(this.OnDataChanged);
             // 
             // listBoxControlPeople
             // 
@@ -511,17 +511,17 @@ namespace Cartellino.norroto
             this.mnuPeople_Delete.Text = "&Elimina";
             this.mnuPeople_Delete.Click += new System.EventHandler(this.mnuPeople_Delete_Click);
             // 
-            // textEditFirstName
+            // textEditLastName
             // 
-            this.textEditFirstName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsPeople, "LastName", true));
-            this.textEditFirstName.Location = new System.Drawing.Point(447, 42);
-            this.textEditFirstName.Name = "textEditFirstName";
-            this.textEditFirstName.Size = new System.Drawing.Size(294, 20);
-            this.textEditFirstName.StyleController = this.layoutControl1;
-            this.textEditFirstName.TabIndex = 6;
-            this.textEditFirstName.Leave += new System.EventHandler(this.LeaveControl);
-            this.textEditFirstName.Enter += new System.EventHandler(this.EnterControl);
-            this.textEditFirstName.TextChanged += new System.EventHandler(this.OnDataChanged);
+            this.textEditLastName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsPeople, "LastName", true));
+            this.textEditLastName.Location = new System.Drawing.Point(447, 42);
+            this.textEditLastName.Name = "textEditLastName";
+            this.textEditLastName.Size = new System.Drawing.Size(294, 20);
+            this.textEditLastName.StyleController = this.layoutControl1;
+            this.textEditLastName.TabIndex = 6;
+            this.textEditLastName.Leave += new System.EventHandler(this.LeaveControl);
+            this.textEditLastName.Enter += new System.EventHandler(this.EnterControl);
+            this.textEditLastName.TextChanged += new System.EventHandler(this.OnDataChanged);
             // 
             // layoutControlItem10
             // 
@@ -568,7 +568,7 @@ namespace Cartellino.norroto
             // 
             // layoutControlItem3
             // 
-            this.layoutControlItem3.Control = this.textEditFirstName;
+            this.layoutControlItem3.Control = this.textEditLastName;
             this.layoutControlItem3.CustomizationFormText = "layoutControlItem3";
             this.layoutControlItem3.Location = new System.Drawing.Point(370, 35);
             this.layoutControlItem3.Name = "layoutControlItem3";
@@ -579,7 +579,7 @@ namespace Cartellino.norroto
             // 
             // layoutControlItem4
             // 
-            this.layoutControlItem4.Control = this.textEditLastName;
+            this.layoutControlItem4.Control = this.textEditFirstName;
             this.layoutControlItem4.CustomizationFormText = "layoutControlItem4";
             this.layoutControlItem4.Location = new System.Drawing.Point(370, 66);
             this.layoutControlItem4.Name = "layoutControlItem4";
@@ -673,10 +673,10 @@ namespace Cartellino.norroto
             ((System.ComponentModel.ISupportInitialize)(this.textEditBadge.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditFiscalCode.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditSerial.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.textEditLastName.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditFirstName.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.listBoxControlPeople)).EndInit();
             this.ctxPeople.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.textEditFirstName.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditLastName.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem10)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).EndInit();
@@ -703,8 +703,8 @@ namespace Cartellino.norroto
         private DevExpress.XtraEditors.TextEdit textEditBadge;
         private DevExpress.XtraEditors.TextEdit textEditFiscalCode;
         private DevExpress.XtraEditors.TextEdit textEditSerial;
-        private DevExpress.XtraEditors.TextEdit textEditLastName;
         private DevExpress.XtraEditors.TextEdit textEditFirstName;
+        private DevExpress.XtraEditors.TextEdit textEditLastName;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem10;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;

@@ -235,7 +235,7 @@ namespace Cartellino.norroto
 
             bsPeople.Position = bsPeople.IndexOf(newRow);
 
-            textEditFirstName.Select();
+            textEditLastName.Select();
         }
 
         private void bsPeople_PositionChanged(object sender, EventArgs e)
@@ -243,8 +243,8 @@ namespace Cartellino.norroto
             bool editable = bsPeople.Position >= 0;
 
             mnuPeople_Delete.Enabled = editable;
-            textEditFirstName.Enabled = editable;
             textEditLastName.Enabled = editable;
+            textEditFirstName.Enabled = editable;
             textEditSerial.Enabled = editable;
             textEditFiscalCode.Enabled = editable;
             textEditBadge.Enabled = editable;

@@ -103,8 +103,8 @@ namespace Cartellino.Tests
                 f.Show();
                 Campo<ComboBox>(f, "comboCompanies").SelectedValue = gamma;
                 Clic(f, "mnuPeople_Add_Click");
-                Digita(f, "textEditFirstName", "Neri");    // the box labelled "Cognome"
-                Digita(f, "textEditLastName", "Paola");    // the box labelled "Nome"
+                Digita(f, "textEditLastName", "Neri");      // the box labelled "Cognome"
+                Digita(f, "textEditFirstName", "Paola");    // the box labelled "Nome"
                 Digita(f, "textEditSerial", "M01");
                 Digita(f, "textEditFiscalCode", "NREPLA80A41H501X");
                 Digita(f, "textEditBadge", "00042");
