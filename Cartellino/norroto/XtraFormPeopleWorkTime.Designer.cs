@@ -33,7 +33,7 @@ public partial class XtraFormPeopleWorkTime : global::DevExpress.XtraEditors.Xtr
         {
             this.components = new System.ComponentModel.Container();
             this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
-            this.labelPeaapleName = new DevExpress.XtraEditors.LabelControl();
+            this.labelPeopleName = new DevExpress.XtraEditors.LabelControl();
             this.bsPeople = new System.Windows.Forms.BindingSource(this.components);
             this.DS_People = new ZenvaLix.DSet_People();
             this.dateEditValidTo = new DevExpress.XtraEditors.DateEdit();
@@ -173,7 +173,7 @@ public partial class XtraFormPeopleWorkTime : global::DevExpress.XtraEditors.Xtr
             // 
             // panelControl2
             // 
-            this.panelControl2.Controls.Add(this.labelPeaapleName);
+            this.panelControl2.Controls.Add(this.labelPeopleName);
             this.panelControl2.Controls.Add(this.dateEditValidTo);
             this.panelControl2.Controls.Add(this.dateEditValidFrom);
             this.panelControl2.Dock = System.Windows.Forms.DockStyle.Top;
@@ -182,15 +182,15 @@ public partial class XtraFormPeopleWorkTime : global::DevExpress.XtraEditors.Xtr
             this.panelControl2.Size = new System.Drawing.Size(557, 23);
             this.panelControl2.TabIndex = 1; 
             // 
-            // labelPeaapleName
+            // labelPeopleName
             // 
-            this.labelPeaapleName.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelPeaapleName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsPeople, "FullName", true));
-            this.labelPeaapleName.Location = new System.Drawing.Point(5, 1);
-            this.labelPeaapleName.Name = "labelPeaapleName";
-            this.labelPeaapleName.Size = new System.Drawing.Size(313, 22);
-            this.labelPeaapleName.TabIndex = 2;
-            this.labelPeaapleName.Text = "labelControl5";
+            this.labelPeopleName.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labelPeopleName.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsPeople, "FullName", true));
+            this.labelPeopleName.Location = new System.Drawing.Point(5, 1);
+            this.labelPeopleName.Name = "labelPeopleName";
+            this.labelPeopleName.Size = new System.Drawing.Size(313, 22);
+            this.labelPeopleName.TabIndex = 2;
+            this.labelPeopleName.Text = "labelControl5";
             // 
             // bsPeople
             // 
@@ -1352,7 +1352,7 @@ public partial class XtraFormPeopleWorkTime : global::DevExpress.XtraEditors.Xtr
         ZenvaLix.DSet_People DS_People;
         System.Windows.Forms.BindingSource bsPeople;
         System.Windows.Forms.BindingSource bsTimeTable;
-        DevExpress.XtraEditors.LabelControl labelPeaapleName;
+        DevExpress.XtraEditors.LabelControl labelPeopleName;
         System.Windows.Forms.BindingSource bsTimeTableDetail;
         DevExpress.XtraEditors.DateEdit dateEditValidTo;
         DevExpress.XtraEditors.DateEdit dateEditValidFrom;
