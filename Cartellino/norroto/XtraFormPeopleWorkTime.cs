@@ -319,56 +319,56 @@ namespace Cartellino.norroto {
             int ored = 0;
             int minuted = 0;
             if (!this.CurrentTimeTableRow.IsMondayExpetcedMinutesNull()) {
-                ored = (int)(CurrentTimeTableRow.MondayExpetcedMinutes / 60);
-                minuted = (int)(CurrentTimeTableRow.MondayExpetcedMinutes - (ored * 60));
+                ored = CurrentTimeTableRow.MondayExpetcedMinutes / 60;
+                minuted = CurrentTimeTableRow.MondayExpetcedMinutes - (ored * 60);
             }
             this.textBoxMondayHour.Text = string.Format("{0:d2}", ored);
             this.textBoxModayMinute.Text = string.Format("{0:d2}", minuted);
             ored = 0;
             minuted = 0;
             if (!this.CurrentTimeTableRow.IsTuesdayExpectedMinutesNull()) {
-                ored = (int)(CurrentTimeTableRow.TuesdayExpectedMinutes / 60);
-                minuted = (int)(CurrentTimeTableRow.TuesdayExpectedMinutes - (ored * 60));
+                ored = CurrentTimeTableRow.TuesdayExpectedMinutes / 60;
+                minuted = CurrentTimeTableRow.TuesdayExpectedMinutes - (ored * 60);
             }
             this.textBoxTuesdayHour.Text = string.Format("{0:d2}", ored);
             this.textBoxTuesdayMinute.Text = string.Format("{0:d2}", minuted);
             ored = 0;
             minuted = 0;
             if (!this.CurrentTimeTableRow.IsWednesdayExpectedMinutesNull()) {
-                ored = (int)(CurrentTimeTableRow.WednesdayExpectedMinutes / 60);
-                minuted = (int)(CurrentTimeTableRow.WednesdayExpectedMinutes - (ored * 60));
+                ored = CurrentTimeTableRow.WednesdayExpectedMinutes / 60;
+                minuted = CurrentTimeTableRow.WednesdayExpectedMinutes - (ored * 60);
             }
             this.textBoxWendsdayHour.Text = string.Format("{0:d2}", ored);
             this.textBoxWendsdayMinutes.Text = string.Format("{0:d2}", minuted);
             ored = 0;
             minuted = 0;
             if (!this.CurrentTimeTableRow.IsThursdayExpectedMinutesNull()) {
-                ored = (int)(CurrentTimeTableRow.ThursdayExpectedMinutes / 60);
-                minuted = (int)(CurrentTimeTableRow.ThursdayExpectedMinutes - (ored * 60));
+                ored = CurrentTimeTableRow.ThursdayExpectedMinutes / 60;
+                minuted = CurrentTimeTableRow.ThursdayExpectedMinutes - (ored * 60);
             }
             this.textBoxThursdayHour.Text = string.Format("{0:d2}", ored);
             this.textBoxThurdayMinutes.Text = string.Format("{0:d2}", minuted);
             ored = 0;
             minuted = 0;
             if (!this.CurrentTimeTableRow.IsFridayExpectedMinutesNull()) {
-                ored = (int)(CurrentTimeTableRow.FridayExpectedMinutes / 60);
-                minuted = (int)(CurrentTimeTableRow.FridayExpectedMinutes - (ored * 60));
+                ored = CurrentTimeTableRow.FridayExpectedMinutes / 60;
+                minuted = CurrentTimeTableRow.FridayExpectedMinutes - (ored * 60);
             }
             this.textBoxFridayHours.Text = string.Format("{0:d2}", ored);
             this.textBoxFridayMinutes.Text = string.Format("{0:d2}", minuted);
             ored = 0;
             minuted = 0;
             if (!this.CurrentTimeTableRow.IsSaturdayExpectedMinutesNull()) {
-                ored = (int)(CurrentTimeTableRow.SaturdayExpectedMinutes / 60);
-                minuted = (int)(CurrentTimeTableRow.SaturdayExpectedMinutes - (ored * 60));
+                ored = CurrentTimeTableRow.SaturdayExpectedMinutes / 60;
+                minuted = CurrentTimeTableRow.SaturdayExpectedMinutes - (ored * 60);
             }
             this.textBoxSaturdayHour.Text = string.Format("{0:d2}", ored);
             this.textBoxSaturdayMinutes.Text = string.Format("{0:d2}", minuted);
             ored = 0;
             minuted = 0;
             if (!this.CurrentTimeTableRow.IsSundayExpectedMinutesNull()) {
-                ored = (int)(CurrentTimeTableRow.SundayExpectedMinutes / 60);
-                minuted = (int)(CurrentTimeTableRow.SundayExpectedMinutes - (ored * 60));
+                ored = CurrentTimeTableRow.SundayExpectedMinutes / 60;
+                minuted = CurrentTimeTableRow.SundayExpectedMinutes - (ored * 60);
             }
             this.textBoxSundayHours.Text = string.Format("{0:d2}", ored);
             this.textBoxSundayMinutes.Text = string.Format("{0:d2}", minuted);
