@@ -84,7 +84,7 @@ namespace Cartellino.norroto
                 Cursor.Current = Cursors.WaitCursor;
 
                 bsPeople.SuspendBinding();
-                ZenvaLix.DSet_People DS = ZenvaLix.db.DbPeople.Update(DS_People);
+                ZenvaLix.db.DbPeople.Update(DS_People);
                 DS_People.AcceptChanges();
 
                 ret = true;

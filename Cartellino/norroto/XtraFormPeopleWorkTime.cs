@@ -226,7 +226,7 @@ namespace Cartellino.norroto {
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
                 this.bsPeople.SuspendBinding();
 
-                ZenvaLix.DSet_People dSavePers = ZenvaLix.db.DbPeople.Update(DS_People);
+                ZenvaLix.db.DbPeople.Update(DS_People);
 
                 // Marks everything as saved, so a later close does not ask again.
                 DS_People.AcceptChanges();
