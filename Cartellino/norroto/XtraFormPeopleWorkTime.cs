@@ -48,9 +48,8 @@ namespace Cartellino.norroto {
         /// can be compared and subtracted. Seconds are dropped. For example, 08:30:45 on any date
         /// becomes 1 January 200, 08:30:00.
         /// </summary>
-        DateTime SetayZero(DateTime dt) {
-            DateTime dt1 = new DateTime(200, 1, 1, dt.Hour, dt.Minute, 0, 0);
-            return dt1;
+        DateTime SetDayZero(DateTime dt) {
+            return new DateTime(200, 1, 1, dt.Hour, dt.Minute, 0, 0);
         }
 
         /// <summary>
@@ -79,21 +78,21 @@ namespace Cartellino.norroto {
             if (m_UpdateTimeTableDet || e.Action == System.Data.DataRowAction.Commit)
                 return;
             m_UpdateTimeTableDet = true;
-            e.Row.Begin = SetayZero(e.Row.Begin);
+            e.Row.Begin = SetDayZero(e.Row.Begin);
             if (!e.Row.IsBeginAdvanceNull()) {
-                e.Row.BeginAdvance = SetayZero(e.Row.BeginAdvance);
+                e.Row.BeginAdvance = SetDayZero(e.Row.BeginAdvance);
             }
             if (!e.Row.IsBeginDelayNull()) {
-                e.Row.BeginDelay = SetayZero(e.Row.BeginDelay);
+                e.Row.BeginDelay = SetDayZero(e.Row.BeginDelay);
             }
             if (!e.Row.IsEndNull()) {
-                e.Row.End = SetayZero(e.Row.End);
+                e.Row.End = SetDayZero(e.Row.End);
             }
             if (!e.Row.IsEndAdvanceNull()) {
-                e.Row.EndAdvance = SetayZero(e.Row.EndAdvance);
+                e.Row.EndAdvance = SetDayZero(e.Row.EndAdvance);
             }
             if (!e.Row.IsEndDelayNull()) {
-                e.Row.EndDelay = SetayZero(e.Row.EndDelay);
+                e.Row.EndDelay = SetDayZero(e.Row.EndDelay);
             }
             UpdateWorkedHours();
             m_UpdateTimeTableDet = false;
@@ -227,7 +226,7 @@ namespace Cartellino.norroto {
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
                 this.bsPeople.SuspendBinding();
 
-                ZenvaLix.DSet_People dSavePers = ZenvaLix.db.DbPeople.Update(DS_People);
+                ZenvaLix.db.DbPeople.Update(DS_People);
 
                 // Marks everything as saved, so a later close does not ask again.
                 DS_People.AcceptChanges();
@@ -320,56 +319,56 @@ namespace Cartellino.norroto {
             int ored = 0;
             int minuted = 0;
             if (!this.CurrentTimeTableRow.IsMondayExpetcedMinutesNull()) {
-                ored = (int)(CurrentTimeTableRow.MondayExpetcedMinutes / 60);
-                minuted = (int)(CurrentTimeTableRow.MondayExpetcedMinutes - (ored * 60));
+                ored = CurrentTimeTableRow.MondayExpetcedMinutes / 60;
+                minuted = CurrentTimeTableRow.MondayExpetcedMinutes - (ored * 60);
             }
             this.textBoxMondayHour.Text = string.Format("{0:d2}", ored);
             this.textBoxModayMinute.Text = string.Format("{0:d2}", minuted);
             ored = 0;
             minuted = 0;
             if (!this.CurrentTimeTableRow.IsTuesdayExpectedMinutesNull()) {
-                ored = (int)(CurrentTimeTableRow.TuesdayExpectedMinutes / 60);
-                minuted = (int)(CurrentTimeTableRow.TuesdayExpectedMinutes - (ored * 60));
+                ored = CurrentTimeTableRow.TuesdayExpectedMinutes / 60;
+                minuted = CurrentTimeTableRow.TuesdayExpectedMinutes - (ored * 60);
             }
             this.textBoxTuesdayHour.Text = string.Format("{0:d2}", ored);
             this.textBoxTuesdayMinute.Text = string.Format("{0:d2}", minuted);
             ored = 0;
             minuted = 0;
             if (!this.CurrentTimeTableRow.IsWednesdayExpectedMinutesNull()) {
-                ored = (int)(CurrentTimeTableRow.WednesdayExpectedMinutes / 60);
-                minuted = (int)(CurrentTimeTableRow.WednesdayExpectedMinutes - (ored * 60));
+                ored = CurrentTimeTableRow.WednesdayExpectedMinutes / 60;
+                minuted = CurrentTimeTableRow.WednesdayExpectedMinutes - (ored * 60);
             }
             this.textBoxWendsdayHour.Text = string.Format("{0:d2}", ored);
             this.textBoxWendsdayMinutes.Text = string.Format("{0:d2}", minuted);
             ored = 0;
             minuted = 0;
             if (!this.CurrentTimeTableRow.IsThursdayExpectedMinutesNull()) {
-                ored = (int)(CurrentTimeTableRow.ThursdayExpectedMinutes / 60);
-                minuted = (int)(CurrentTimeTableRow.ThursdayExpectedMinutes - (ored * 60));
+                ored = CurrentTimeTableRow.ThursdayExpectedMinutes / 60;
+                minuted = CurrentTimeTableRow.ThursdayExpectedMinutes - (ored * 60);
             }
             this.textBoxThursdayHour.Text = string.Format("{0:d2}", ored);
             this.textBoxThurdayMinutes.Text = string.Format("{0:d2}", minuted);
             ored = 0;
             minuted = 0;
             if (!this.CurrentTimeTableRow.IsFridayExpectedMinutesNull()) {
-                ored = (int)(CurrentTimeTableRow.FridayExpectedMinutes / 60);
-                minuted = (int)(CurrentTimeTableRow.FridayExpectedMinutes - (ored * 60));
+                ored = CurrentTimeTableRow.FridayExpectedMinutes / 60;
+                minuted = CurrentTimeTableRow.FridayExpectedMinutes - (ored * 60);
             }
             this.textBoxFridayHours.Text = string.Format("{0:d2}", ored);
             this.textBoxFridayMinutes.Text = string.Format("{0:d2}", minuted);
             ored = 0;
             minuted = 0;
             if (!this.CurrentTimeTableRow.IsSaturdayExpectedMinutesNull()) {
-                ored = (int)(CurrentTimeTableRow.SaturdayExpectedMinutes / 60);
-                minuted = (int)(CurrentTimeTableRow.SaturdayExpectedMinutes - (ored * 60));
+                ored = CurrentTimeTableRow.SaturdayExpectedMinutes / 60;
+                minuted = CurrentTimeTableRow.SaturdayExpectedMinutes - (ored * 60);
             }
             this.textBoxSaturdayHour.Text = string.Format("{0:d2}", ored);
             this.textBoxSaturdayMinutes.Text = string.Format("{0:d2}", minuted);
             ored = 0;
             minuted = 0;
             if (!this.CurrentTimeTableRow.IsSundayExpectedMinutesNull()) {
-                ored = (int)(CurrentTimeTableRow.SundayExpectedMinutes / 60);
-                minuted = (int)(CurrentTimeTableRow.SundayExpectedMinutes - (ored * 60));
+                ored = CurrentTimeTableRow.SundayExpectedMinutes / 60;
+                minuted = CurrentTimeTableRow.SundayExpectedMinutes - (ored * 60);
             }
             this.textBoxSundayHours.Text = string.Format("{0:d2}", ored);
             this.textBoxSundayMinutes.Text = string.Format("{0:d2}", minuted);
