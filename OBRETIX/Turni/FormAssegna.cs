@@ -289,7 +289,7 @@ namespace OBRETIX.Turni
             {
                 cAssenzaGiustificativi giu = cDBGiustificativi.getGiustificativi();
                 listBoxControlAssenze.DataSource = giu;
-                listBoxControlAssenze.DisplayMember = "VoceElenco"; ;
+                listBoxControlAssenze.DisplayMember = "VoceElenco";
                 listBoxControlAssenze.ValueMember = "Sigla";
 
                 cTurnoFasce tf = null;

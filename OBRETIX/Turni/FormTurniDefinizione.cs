@@ -818,7 +818,7 @@ namespace OBRETIX.Turni
                     break;
             }
 
-            // Dimasco orari per pagina corrente + Grid
+            // Orari per pagina corrente + Grid
             this.xtraTabControlSettimana.SelectedTabPageIndex = 0;
             this.cTurnoFasceBindingSource.SuspendBinding();
             this.cTurnoFasceBindingSource.DataSource = _turnoCorrente.Lunedi;
