@@ -874,9 +874,7 @@ namespace OBRETIX.Turni.Biz.turni
     {
         public string[] getRisorseByData(DateTime dt)
         {
-            string[] _tk = null;
-
-            return _tk;
+            return null;
         }
              
     }
