@@ -6,7 +6,7 @@ using OBRETIX.Turni.Biz.turni;
 namespace OBRETIX.Turni
 {
     /// <summary>
-    /// Sigla and Descrizione of a shift. OK saves it through cDBTurni.cDBTurnoBase (an INSERT when
+    /// Sigla and Descrizione of a shift. OK saves it through cDBTurni.salvaTurnoBase (an INSERT when
     /// the shift is new) and closes with DialogResult.OK; a failed save keeps the form open.
     /// </summary>
     public partial class FormTurniEdit : Form
@@ -25,7 +25,7 @@ namespace OBRETIX.Turni
         {
             _turno.Sigla = this.textBoxSigla.Text;
             _turno.Descrizione = this.textBoxDescrizione.Text;
-            if (cDBTurni.cDBTurnoBase(_turno))
+            if (cDBTurni.salvaTurnoBase(_turno))
             {
                 this.DialogResult = DialogResult.OK;
             }

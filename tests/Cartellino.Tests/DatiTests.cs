@@ -189,7 +189,7 @@ namespace Cartellino.Tests
         public void TurnoSalvatoERiletto()
         {
             cTurnoBase tb = new cTurnoBase { Sigla = "M1", Descrizione = "Mattino" };
-            Assert.True(cDBTurni.cDBTurnoBase(tb));
+            Assert.True(cDBTurni.salvaTurnoBase(tb));
             cTurno t = new cTurno(tb.dbId) { EntrataAnticipo = 10, PausaPranzo = 30, Entrate = new cArrotondamento("S", 15), Uscite = new cArrotondamento("I", 5), Straordinario = new cStraordinario("P", 120, 30) };
             t.Lunedi.Add(new cTurnoFascia(tb.dbId, "M1", DayOfWeek.Monday, new DateTime(2007, 1, 1, 8, 0, 0), new DateTime(2007, 1, 1, 12, 0, 0), false));
             t.Venerdi.Add(new cTurnoFascia(tb.dbId, "P1", DayOfWeek.Friday, new DateTime(2007, 1, 1, 14, 0, 0), new DateTime(2007, 1, 1, 18, 0, 0), false));

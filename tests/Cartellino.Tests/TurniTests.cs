@@ -29,7 +29,7 @@ namespace Cartellino.Tests
         public static cTurno Turno(string sigla, bool archiviato = false)
         {
             cTurnoBase tb = new cTurnoBase { Sigla = sigla, Descrizione = "Turno " + sigla, Archiviato = archiviato };
-            Assert.True(cDBTurni.cDBTurnoBase(tb));
+            Assert.True(cDBTurni.salvaTurnoBase(tb));
             cTurno t = new cTurno(tb.dbId) { Sigla = sigla, EntrataAnticipo = 10, PausaPranzo = 30, Entrate = new cArrotondamento("S", 15), Uscite = new cArrotondamento("I", 5), Straordinario = new cStraordinario("C", 120, 30) };
             t.Lunedi.Add(new cTurnoFascia(tb.dbId, "Lu:08.00-12.00", DayOfWeek.Monday, new DateTime(2007, 1, 1, 8, 0, 0), new DateTime(2007, 1, 1, 12, 0, 0), false));
             t.Martedi.Add(new cTurnoFascia(tb.dbId, "Ma:14.00-18.00", DayOfWeek.Tuesday, new DateTime(2007, 1, 1, 14, 0, 0), new DateTime(2007, 1, 1, 18, 0, 0), false));

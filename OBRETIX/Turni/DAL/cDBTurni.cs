@@ -175,7 +175,7 @@ namespace OBRETIX.Turni.DAL
         /// Inserts when isNew is set and updates otherwise. Both statements put Id last so one
         /// parameter order fits either.
         /// </summary>
-        public static bool cDBTurnoBase(cTurnoBase tb)
+        public static bool salvaTurnoBase(cTurnoBase tb)
         {
             OleDbCommand cmd = null;
             if (tb.isNew)
