@@ -154,8 +154,8 @@ namespace OBRETIX.Turni.DAL.ACCESS
             try
             {
                 oCmd.Connection = getConnection();
-                OleDbDataAdapter tbL = new System.Data.OleDb.OleDbDataAdapter(oCmd);
-                tbL.Fill(tab);
+                OleDbDataAdapter oAdapter = new System.Data.OleDb.OleDbDataAdapter(oCmd);
+                oAdapter.Fill(tab);
                 oCmd.Connection.Close();
             }
             catch (OleDbException ex)
