@@ -15,11 +15,11 @@ namespace CartellinoBiz
         /// CodiceFiscale and Matricola start empty, so Nominativo and other readers never meet null
         /// there.
         /// </summary>
-        public structSoggetto(Guid _id, string _nome, string _gognome)
+        public structSoggetto(Guid _id, string _nome, string _cognome)
         {
             this.Id = _id;
             this.Nome = _nome;
-            this.Cognome = _gognome;
+            this.Cognome = _cognome;
             this.CodiceFiscale = string.Empty;
             this.Matricola = string.Empty;
         }
