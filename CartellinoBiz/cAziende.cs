@@ -12,8 +12,7 @@ namespace CartellinoBiz
         /// </summary>
         public static Hashtable getAziende()
         {
-            Hashtable ret = new Hashtable();
-            return ret;
+            return new Hashtable();
         }
     }
 }
