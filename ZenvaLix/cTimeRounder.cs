@@ -3,9 +3,7 @@ using System;
 namespace ZenvaLix {
     public static class cTimeRounder {
 
-        // RoundNothing/RoundServer/RoundLower/RoundToNext: the names XtraFormPeopleWorkTime gives the same modes
-        // (its combos: <NON ARROTONDARE>, MAGGIORE, MINORE, PROSSIMO).
-        public enum RoundMode : int { None, Min, Max, Mix, RoundNothing = None, RoundServer = Max, RoundLower = Min, RoundToNext = Mix };
+        public enum RoundMode : int { None, Min, Max, Mix };
 
         public static cTimeRound getTimeRoundBase() {
             cTimeRound tr = new cTimeRound();

@@ -245,14 +245,14 @@ namespace Cartellino.norroto {
         }
         /// <summary>
         /// Combo index 1–3 maps to the modes in the order the items are listed. Index 0 or any
-        /// other value gives RoundNothing.
+        /// other value gives None.
         /// </summary>
         static ZenvaLix.cTimeRounder.RoundMode getRoundMode(int i) {
-            ZenvaLix.cTimeRounder.RoundMode rm = ZenvaLix.cTimeRounder.RoundMode.RoundNothing;
+            ZenvaLix.cTimeRounder.RoundMode rm = ZenvaLix.cTimeRounder.RoundMode.None;
             switch (i) {
-                case 1: rm = ZenvaLix.cTimeRounder.RoundMode.RoundServer; break;
-                case 2: rm = ZenvaLix.cTimeRounder.RoundMode.RoundLower; break;
-                case 3: rm = ZenvaLix.cTimeRounder.RoundMode.RoundToNext; break;
+                case 1: rm = ZenvaLix.cTimeRounder.RoundMode.Max; break;
+                case 2: rm = ZenvaLix.cTimeRounder.RoundMode.Min; break;
+                case 3: rm = ZenvaLix.cTimeRounder.RoundMode.Mix; break;
             }
             return rm;
         }
