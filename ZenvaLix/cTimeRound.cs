@@ -76,11 +76,10 @@ namespace ZenvaLix
         public MemoryStream SerializeNow()
         {
             MemoryStream mStream = new MemoryStream();
-            MemoryStream ms = mStream;
             BinaryFormatter bf = new BinaryFormatter();
             try
             {
-                bf.Serialize(ms, this);
+                bf.Serialize(mStream, this);
             }
             catch (SerializationException e)
             {

@@ -6,8 +6,7 @@ namespace ZenvaLix {
         public enum RoundMode : int { None, Min, Max, Mix };
 
         public static cTimeRound getTimeRoundBase() {
-            cTimeRound tr = new cTimeRound();
-            return tr;
+            return new cTimeRound();
         }
 
         /// <summary>
