@@ -12,11 +12,11 @@ namespace ZenvaLix
         /// Builds and saves one month's sheet for a person: a header row keyed YearMonth = y*100+m
         /// (for example 202403) and one detail row per day.
         /// </summary>
-        public static void prepareWorkingData(Guid peaopleId, int y, int m)
+        public static void prepareWorkingData(Guid peopleId, int y, int m)
         {
             #region
             DSet_CalcTime ds = new DSet_CalcTime();
-            ds.Merge(cDbCalcTime.getTimeTable(peaopleId)); //aggiunge le impostazioni delle timbrature di presenza
+            ds.Merge(cDbCalcTime.getTimeTable(peopleId)); //aggiunge le impostazioni delle timbrature di presenza
             cTimeRound tt;
 
             //Aggiunge la testata dei valori orari globali e le timbrature aggregate
@@ -25,10 +25,10 @@ namespace ZenvaLix
             // that is g = 1..30.
             int numDaysMonth = DateTime.DaysInMonth(y, m) + 1;
             System.DateTime d;
-            Hashtable ht = getTimeTable(peaopleId, y, m);
+            Hashtable ht = getTimeTable(peopleId, y, m);
 
             DSet_CalcTime.WorkedTimeRow dsWtRow = ds.WorkedTime.NewWorkedTimeRow();
-            dsWtRow.PeopleId = peaopleId;
+            dsWtRow.PeopleId = peopleId;
             dsWtRow.YearMonth = y * 100 + m;
             dsWtRow.WorkedTimeID = wtId;
             dsWtRow.Description = cCommon.getNomeMese(m) + " " + y;
