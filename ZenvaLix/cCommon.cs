@@ -1,7 +1,7 @@
 namespace ZenvaLix
 {
     /// <summary>
-    /// 005's name for the helpers of CartellinoBiz.cGeneral: base64Encode, base64Decode and
+    /// ZenvaLix's name for the helpers of CartellinoBiz.cGeneral: base64Encode, base64Decode and
     /// getNomeMese are cGeneral's own, reached through this name.
     /// </summary>
     public class cCommon : CartellinoBiz.cGeneral
