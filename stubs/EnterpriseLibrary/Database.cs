@@ -1,5 +1,5 @@
 // A stand-in for Microsoft.Practices.EnterpriseLibrary.Data.Database: the members ZenvaLix and
-// 001 cLoadData call, doing the work through the DbProviderFactory the database was made with.
+// cLoadData call, doing the work through the DbProviderFactory the database was made with.
 using System.Data;
 using System.Data.Common;
 
